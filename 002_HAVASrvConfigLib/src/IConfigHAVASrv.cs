@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using HAVA_Config = HAVAConfigLib.HAVA_Config;
 
 namespace HAVASrvConfigLib
 {

@@ -34,14 +34,12 @@ namespace HAVASrvConfigLib
     /// This delegate must keep the same signature as ChannelScanned, including ref on bStopScan, or
     /// the in/out value is not passed back.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IConfigHAVASrvEvents_ChannelScannedEventHandler(int iMinFreq, int iMaxFreq, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool bStopScan);
     
     /// <summary>
     /// This delegate must keep the same signature as UpdateProgressFirmWare.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IConfigHAVASrvEvents_UpdateProgressFirmWareEventHandler([System.Runtime.InteropServices.In()] int iXValue, int iYValue);
     

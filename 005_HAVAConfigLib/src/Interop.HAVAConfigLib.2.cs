@@ -351,7 +351,6 @@ namespace HAVAConfigLib
     /// <summary>
     ///_IConfigureEvents_UpdateFirmwareStatusEventHandler
     ///</summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _IConfigureEvents_UpdateFirmwareStatusEventHandler([In] int iValueX, int iValueY);
 
