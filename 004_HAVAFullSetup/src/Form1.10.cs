@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
 using Microsoft.Win32;
-using MSMTDRECDRLib;
 using System.ServiceProcess;
 
 namespace HAVAFullSetup

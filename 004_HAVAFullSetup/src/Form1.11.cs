@@ -11,7 +11,6 @@ using System.Drawing.Printing;
 using System.Management;
 using System.Text;
 using System.ServiceProcess;
-using Mnsn.Winsvc;
 
 
 namespace HAVAFullSetup

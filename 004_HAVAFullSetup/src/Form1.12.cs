@@ -6,9 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Management;
 using System.Security.Principal;
-using HAVAServiceConfig;
-using SetupWizard.BackendProcesses;
-using HCIDummyWidget.HCIDummyWidget;
 
 #endregion
 

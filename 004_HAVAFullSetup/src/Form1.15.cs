@@ -1,8 +1,3 @@
-using AverRemoteView;
-using AverRemoteView.Helpers;
-using HAVAFullSetup.Properties;
-using MelnoroCntrls;
-using Melnoro_Flat_Tab_Control;
 using Microsoft.Win32;
 using System;
 using System.Drawing;

@@ -3,21 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
 using System.ServiceProcess; 
-using MelnoroCntrls.TextBox;
-using HardwareSettings;
-using MelnoroFlatTabPage;
-using HAVAMessages;
 using Microsoft.Win32;
 using System.Text;
-using ArchiveSvr;
-using HGLib;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
-using HLogger;
-using LibRegionalCode;
 
 namespace HAVAFullSetup
 {

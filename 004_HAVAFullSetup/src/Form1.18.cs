@@ -7,10 +7,6 @@ using System.Security.Cryptography;
 using System.Management;
 using System.ServiceProcess;
 
-using Elvevan.MFP.HAVA;
-using HAVAConfig;
-using Elvevan.MFP.HAVA.Driver;
-using RemViewCnfg;
 
 namespace HAVAFullSetup
 {

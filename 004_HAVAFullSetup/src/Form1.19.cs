@@ -5,9 +5,6 @@ using System.Net.Sockets;
 using System.ServiceProcess;
 using System.Management;
 using Microsoft.Win32;
-using MnsnFlatTabControl;
-using MnsnIPAddressControlLib;
-using MnsnCntrls;
 using HAVASrvConfigLib;
 
 namespace HAVAFullSetup

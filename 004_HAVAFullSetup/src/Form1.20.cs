@@ -6,13 +6,7 @@ using System.Management;
 using System.ServiceProcess;
 using System.Security.Principal;
 using System.Security.Cryptography;
-using MnsnControls;
-using MnsnFlatTabControl;
-using MnsnIPAddressControlLib;
 
-using HavaConfigLib;
-using IRDrvInstallControlLib;
-using RemoteViewCnfgLib;
 
 namespace HAVAFullSetup
 {

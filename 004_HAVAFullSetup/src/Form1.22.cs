@@ -11,8 +11,6 @@ using System.Net.Sockets;
 using DorviLor;
 using HAVAConfigLib;
 using HAVASrvConfigLib;
-using MnsnCntrls;
-using MnsnIPAddressControlLib;
 using DrvInstallCtrl;
 using RemViewCnfgLib;
 

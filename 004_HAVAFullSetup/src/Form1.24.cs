@@ -12,7 +12,6 @@ namespace HAVAFullSetup
   using System.Management;
 
   using HAVASrvConfigLib;
-  using MNS;
 
   /// <summary>
   /// Summary description for Form1.

@@ -7,14 +7,12 @@ using System.Text;
 using System.IO;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using MnsnRemoteViewSetup;
 using RemViewCnfgLib;
 using DorviLor;
 using HAVAConfigLib;
 using HAVASrvConfigLib;
 using DrvInstallCtrl;
-using HAVAFullSetup.WirelessFunctions;
-using HAVAFullSetup.MnsnMessage;
+using HAVAFullSetup.MelnoroMessage;
 using HAVAFullSetup.Utils;
 using System.ServiceProcess;
 

@@ -1,31 +1,15 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using MelnoroCntrls;
-using SetupWizard;
 using System.Web;
 using System.Xml.XPath;
 using System.Timers;
 using Microsoft.Win32;
-using telteno.mnscodec;
-using DirectX.Capture;
-using DirectShowLib;
-using telteno.vfw;
 using System.Runtime.InteropServices; // Namespace for COM interfaces, structures, and API functions
 using System.ServiceProcess;
 using System.Text;
 using System.Security.Cryptography;
 using System.Management;
-using telteno.draw;
-using telteno.MnsTools;
-using WifiLib;
-using HavaConfigSetup;
-using HavaMenuSetup;
-using telteno.wizard;
-using HAVAFullSetup.ManFrame;
-using HAVAFullSetup.AddFrame;
-using HAVAFullSetup.AddNewFrame;
-using HAVAFullSetup.NetworkUtils;
 
 namespace HAVAFullSetup
 {

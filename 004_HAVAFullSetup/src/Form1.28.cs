@@ -6,9 +6,6 @@ using System.Text;
 using System.Net.NetworkInformation;
 using System.ServiceProcess;
 /****** Using My controls **********/
-using MelnoroControls;
-using MelnoroIPAddressControl;
-using MelnoroFlatTabControl;
 /***********************************/
 
 namespace HAVAFullSetup {

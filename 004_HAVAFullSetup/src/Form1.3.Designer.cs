@@ -13,13 +13,6 @@ namespace HAVAFullSetup {
     using System.Web.Services.Discovery;
     using System.Web.Services.Protocols;
     using System.Windows.Forms;
-    using HAVAFullSetup.WindowsFirewall2;
-    using havaInstall1;
-    using HAVAInstall1;
-    using HAVAInstall1Class;
-    using DorviLorLIB;
-    using RemViewCnfgLIB;
-    using XWHACenterCnfg;
 
     public partial class Form1 : System.Windows.Forms.Form, IMessageFilter {
         private void InitializeComponentPart10() {

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Security.Principal;
 using System.Timers;
-using MnsnCntrls;
-using MnsnFlatTabControl;
-using MnsnIPAddressControlLib;
 using Microsoft.Win32;
 using System.Drawing;
 namespace HAVAFullSetup

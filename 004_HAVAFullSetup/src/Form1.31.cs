@@ -12,17 +12,12 @@ using XCtrls;
 using Microsoft.Win32;
 using System.Net.NetworkInformation;
 
-using MnsnFlatTabControl;
-using MnsnIPAddressControlLib;
 
 using HAVASrvConfigLib;
 using DorviLor;
-using MnsnCntrls;
 using System.Timers;
-using HAVAFullSetup.XMLManager;
 using DrvInstallCtrl;
-using HAVAFullSetup.MnsnMessage;
-using HAVADevice;
+using HAVAFullSetup.MelnoroMessage;
 namespace HAVAFullSetup
 {
 	#region Form1

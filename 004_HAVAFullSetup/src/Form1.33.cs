@@ -7,19 +7,14 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using System.Text;
 using System.Net.Sockets;
-using MelnoroCntrls;
-using MelnoroCntrls.Helper;
-using MelnoroIPAddressControlLib;
 using HAVASrvConfigLib;
 using System.Management; //used for checking if the TV output is enabled.
 using HAVAConfigLib;
 using System.ServiceProcess;
 using System.IO;
 using System.Net.Mime;
-using SaveFileSetup;
 using HAVAFullSetup.MelnoroMessage;
 using Microsoft.Win32;
-using MelnoroFlatTabControl;
 
 namespace HAVAFullSetup
 {

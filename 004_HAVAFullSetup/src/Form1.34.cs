@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text;
 using Microsoft.Win32;
-using Melnoro.Controls;
-using Melnoro.Controls.FlatTabControl;
 using System.Security.Cryptography;
 
 using System.Management;
@@ -14,7 +12,6 @@ using System.ServiceProcess;
 using System.Web.Services;
 using System.Net;
 
-using Microsoft.DMSDriverInstallControl;
 
 using HAVAConfigLib;
 using HAVASrvConfigLib;

@@ -5,8 +5,6 @@ using HAVASrvConfigLib;
 using RemViewCnfgLib;
 using System.Text;
 using System.Management;
-using ActiveForms;
-using Menus;
 
 namespace HAVAFullSetup
 {

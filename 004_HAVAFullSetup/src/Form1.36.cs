@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Diagnostics;
 using HAVAConfigLib;
 using System.ServiceProcess;
-using FlatTabControl;
  
 namespace HAVAFullSetup
 {

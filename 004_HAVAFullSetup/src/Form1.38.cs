@@ -15,7 +15,7 @@ namespace HAVAFullSetup
 	using System.Net.Security;
 	using System.Management;
 	using System.ServiceProcess;
-	using HAVAFullSetup.MnsnMessage;
+	using HAVAFullSetup.MelnoroMessage;
 
 	/// <summary>
 	/// Summary description for Form1.

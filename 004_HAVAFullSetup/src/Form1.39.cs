@@ -8,10 +8,7 @@ using System.Net;
 using System.Text;
 using System.IO;
 
-using MnsnCntrls;
-using MnsnFlatTabControl;
 
-using HAVAFullSetup.HAVA;
 using HAVAFullSetup.DeviceInfo;
 
 namespace HAVAFullSetup

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using HAVAConfigLib;
 using HAVASrvConfigLib;
 using System.ServiceProcess;
-using MnsnIPAddressControlLib;
 using Microsoft.Win32;
 using DrvInstallCtrl;
-using MnsnFlatTabControl;
 using System.Xml.Serialization;
 using System.Management;
 

@@ -12,12 +12,9 @@ using System.Security.Principal;
 using System.Management;
 using System.ServiceProcess;
 using System.IO;
-using System.Web.Security;
 using System.Runtime.InteropServices;
 using HAVAFullSetup;
-using MelnoroCntrls;
 
-using HAVAFullSetup.HAVAConfigControl;
 
 /// <summary>
 /// Summary description for Form1.

@@ -9,7 +9,6 @@ using System.Management;
 using System.Diagnostics.Eventing.Reader;
 using Microsoft.Win32;
 using System.Web.Services;
-using Melnoro.Cntrls;
 using System.Xml.Serialization;
 using HAVAConfigLib;
 using HAVASrvConfigLib;

@@ -12,12 +12,8 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
 using System.Security;
-using MelnoroSetup;
-using HAVASetup;
 using HAVAFullSetup.MelnoroMessage;
 
-using RemViewCnfg;
-using HAVASrvConfig;
 using DorviLor;
 using System.Runtime.InteropServices.ComTypes;
 

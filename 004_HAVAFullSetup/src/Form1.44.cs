@@ -6,15 +6,12 @@ using System.Windows.Forms;
 using System.Text;
 using System.Threading;
 using System.Net.Sockets;
-using MelnoroCntrls;
 using HAVASrvConfigLib;
 using HAVAConfigLib;
 using RemViewCnfgLib;
 using System.Management;
 using System.ServiceProcess;
 using HAVAFullSetup.MelnoroMessage;
-using MelnoroIPAddressControlLib;
-using MelnoroFlatTabControl;
 #endregion
 namespace HAVAFullSetup
 {

@@ -6,15 +6,10 @@ using System.Threading;
 using System.Management;
 using Microsoft.Win32;
 using HAVAFullSetup.Utils;
-using HAVAFullSetup.Utils.StringUtils;
-using com.melnoro.account;
+using static HAVAFullSetup.Utils.StringUtils;
 using System.ServiceProcess;
-using MelnoroFlatTabControl;
 using System.Media;
-using HAVAFullSetup.HAVAOSD;
 using System.Text;
-using HAVAFullSetup.RemoteViewingmgr;
-using com.melnoro.remoteviewingconfig;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace HAVAFullSetup

@@ -7,18 +7,9 @@ using System.Security.Principal;
 using System.Management;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using MelnoroCntrls;
-using MELNORODorviLorLib;
 using System.ServiceProcess;
-using HAVAFullSetup.Utils.Logger;
-using HAVAFullSetup.Utils.NetworkUti;
-using HAVAFullSetup.Utils.StringUtils;
-using HAVAFullSetup.Comm.Socket;
-using HAVAFullSetup.Video;
-using HAVAFullSetup.Network;
-using HAVAFullSetup.IR.Device;
+using static HAVAFullSetup.Utils.StringUtils;
 using HAVAFullSetup.MelnoroMessage;
-using HAVAFullSetup.FirmwareUpdate;
 
 namespace HAVAFullSetup
 {

@@ -12,10 +12,7 @@ using System.Net.NetworkInformation;
 using System.Management;
 using System.ServiceProcess;
 
-using MnsnCntrls;
 using HAVAFullSetup.Encrypt;
-using MnsnIPAddressControlLib;
-using PrilaRio.Tools;
 
 namespace HAVAFullSetup
 {

@@ -11,15 +11,8 @@ using System.Web.Services.Protocols;
 using System.Runtime.InteropServices;
 using System.ServiceProcess;
 
-using CBrivonorCommand.NetShellCS;
-using SetupWizard.Kless;
-using SetupWizard;
-using HAVAFullSetup.Aplify;
-using MStream;
 
 // Interops
-using BrivonorEnum = DorviLorLib.BrivonorEnum;
-using MDefs = DorviLorLib.MDefs;
 
 using System.Management;
 

@@ -7,7 +7,7 @@ namespace HAVAFullSetup
 	using System.IO;
 	using System.Web;
 	using System.Threading;
-	using MnsnMessage;
+	using MelnoroMessage;
 	using System.ServiceProcess;
 	using System.Net.NetworkInformation;
 			

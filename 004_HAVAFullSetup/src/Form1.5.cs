@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using HAVAConfigLib;
 using System.Management;
 using System.ServiceProcess;
-using MnsnIPAddressControl;
 
 namespace HAVAFullSetup
 {

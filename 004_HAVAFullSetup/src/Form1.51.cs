@@ -10,7 +10,6 @@ using System.Security.Principal;
 using System.Runtime.InteropServices;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using MelnoroFlatTabControl;
 using System.Security.Cryptography;
 
 

@@ -3,15 +3,11 @@ namespace HAVAFullSetup
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using Sonic.UtilityLib.UtFile;
 	using System.Security;
-	using System.DirectoryServices;
 	using System.Text;
 	using System.Data;
 	using HAVAConfigLib;
-	using HVUtilities;
 	using System.Management;
-	using Velvetra.Mnsnshr.PlayMachineLib;
 
 	public partial class Form1 : System.Windows.Forms.Form,IMessageFilter
 	{

@@ -4,15 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using dorvilor;
 using System.ServiceProcess;
 using System.Management;
 
 using Microsoft.Win32;
-using MnsnCntrls;
-using MnsnIPAddressControlLib;
 using System.Text;
-using MnsnFlatTabControl;
 #endregion
 
 namespace HAVAFullSetup
