@@ -588,5 +588,548 @@ namespace HAVAFullSetup
             this.trackBarHue.TickStyle = System.Windows.Forms.TickStyle.None;
             this.trackBarHue.Visible = ((bool)(resources.GetObject("trackBarHue.Visible")));
         }
+
+        /// <summary>
+        /// Loads each control's layout, text and help settings from the localized resources, and
+        /// wires its event handlers.
+        /// </summary>
+        private void InitializeComponentPart22()
+        {
+            this.trackBarHue.Scroll += new System.EventHandler(this.trackBarHue_Scroll);
+            // 
+            // trackBarAudioBalance
+            // 
+            this.trackBarAudioBalance.AccessibleDescription = resources.GetString("trackBarAudioBalance.AccessibleDescription");
+            this.trackBarAudioBalance.AccessibleName = resources.GetString("trackBarAudioBalance.AccessibleName");
+            this.trackBarAudioBalance.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("trackBarAudioBalance.Anchor")));
+            this.trackBarAudioBalance.AutoSize = false;
+            this.trackBarAudioBalance.BackColor = System.Drawing.Color.FromArgb(((byte)(237)), ((byte)(237)), ((byte)(237)));
+            this.trackBarAudioBalance.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("trackBarAudioBalance.BackgroundImage")));
+            this.trackBarAudioBalance.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("trackBarAudioBalance.Dock")));
+            this.trackBarAudioBalance.Enabled = ((bool)(resources.GetObject("trackBarAudioBalance.Enabled")));
+            this.trackBarAudioBalance.Font = ((System.Drawing.Font)(resources.GetObject("trackBarAudioBalance.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("trackBarAudioBalance.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.trackBarAudioBalance, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("trackBarAudioBalance.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.trackBarAudioBalance, resources.GetString("trackBarAudioBalance.HelpString"));
+            this.trackBarAudioBalance.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("trackBarAudioBalance.ImeMode")));
+            this.trackBarAudioBalance.Location = ((System.Drawing.Point)(resources.GetObject("trackBarAudioBalance.Location")));
+            this.trackBarAudioBalance.Name = "trackBarAudioBalance";
+            this.trackBarAudioBalance.Orientation = ((System.Windows.Forms.Orientation)(resources.GetObject("trackBarAudioBalance.Orientation")));
+            this.trackBarAudioBalance.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("trackBarAudioBalance.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.trackBarAudioBalance, ((bool)(resources.GetObject("trackBarAudioBalance.ShowHelp"))));
+            this.trackBarAudioBalance.Size = ((System.Drawing.Size)(resources.GetObject("trackBarAudioBalance.Size")));
+            this.trackBarAudioBalance.TabIndex = ((int)(resources.GetObject("trackBarAudioBalance.TabIndex")));
+            this.trackBarAudioBalance.Text = resources.GetString("trackBarAudioBalance.Text");
+            this.trackBarAudioBalance.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trackBarAudioBalance.Visible = ((bool)(resources.GetObject("trackBarAudioBalance.Visible")));
+            this.trackBarAudioBalance.Scroll += new System.EventHandler(this.trackBarAudioBalance_Scroll);
+            // 
+            // label7
+            // 
+            this.label7.AccessibleDescription = resources.GetString("label7.AccessibleDescription");
+            this.label7.AccessibleName = resources.GetString("label7.AccessibleName");
+            this.label7.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label7.Anchor")));
+            this.label7.AutoSize = ((bool)(resources.GetObject("label7.AutoSize")));
+            this.label7.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label7.Dock")));
+            this.label7.Enabled = ((bool)(resources.GetObject("label7.Enabled")));
+            this.label7.Font = ((System.Drawing.Font)(resources.GetObject("label7.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label7.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label7, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label7.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label7, resources.GetString("label7.HelpString"));
+            this.label7.Image = ((System.Drawing.Image)(resources.GetObject("label7.Image")));
+            this.label7.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label7.ImageAlign")));
+            this.label7.ImageIndex = ((int)(resources.GetObject("label7.ImageIndex")));
+            this.label7.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label7.ImeMode")));
+            this.label7.Location = ((System.Drawing.Point)(resources.GetObject("label7.Location")));
+            this.label7.Name = "label7";
+            this.label7.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label7.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label7, ((bool)(resources.GetObject("label7.ShowHelp"))));
+            this.label7.Size = ((System.Drawing.Size)(resources.GetObject("label7.Size")));
+            this.label7.TabIndex = ((int)(resources.GetObject("label7.TabIndex")));
+            this.label7.Text = resources.GetString("label7.Text");
+            this.label7.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label7.TextAlign")));
+            this.label7.Visible = ((bool)(resources.GetObject("label7.Visible")));
+            // 
+            // buttonDefault
+            // 
+            this.buttonDefault.AccessibleDescription = resources.GetString("buttonDefault.AccessibleDescription");
+            this.buttonDefault.AccessibleName = resources.GetString("buttonDefault.AccessibleName");
+            this.buttonDefault.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("buttonDefault.Anchor")));
+            this.buttonDefault.BackColor = System.Drawing.SystemColors.Control;
+            this.buttonDefault.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonDefault.BackgroundImage")));
+            this.buttonDefault.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("buttonDefault.Dock")));
+            this.buttonDefault.Enabled = ((bool)(resources.GetObject("buttonDefault.Enabled")));
+            this.buttonDefault.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("buttonDefault.FlatStyle")));
+            this.buttonDefault.Font = ((System.Drawing.Font)(resources.GetObject("buttonDefault.Font")));
+            this.helpProvider1.SetHelpKeyword(this.buttonDefault, resources.GetString("buttonDefault.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.buttonDefault, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("buttonDefault.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.buttonDefault, resources.GetString("buttonDefault.HelpString"));
+            this.buttonDefault.Image = ((System.Drawing.Image)(resources.GetObject("buttonDefault.Image")));
+            this.buttonDefault.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buttonDefault.ImageAlign")));
+            this.buttonDefault.ImageIndex = ((int)(resources.GetObject("buttonDefault.ImageIndex")));
+            this.buttonDefault.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("buttonDefault.ImeMode")));
+            this.buttonDefault.Location = ((System.Drawing.Point)(resources.GetObject("buttonDefault.Location")));
+            this.buttonDefault.Name = "buttonDefault";
+            this.buttonDefault.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("buttonDefault.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.buttonDefault, ((bool)(resources.GetObject("buttonDefault.ShowHelp"))));
+            this.buttonDefault.Size = ((System.Drawing.Size)(resources.GetObject("buttonDefault.Size")));
+            this.buttonDefault.TabIndex = ((int)(resources.GetObject("buttonDefault.TabIndex")));
+            this.buttonDefault.Text = resources.GetString("buttonDefault.Text");
+            this.buttonDefault.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buttonDefault.TextAlign")));
+            this.buttonDefault.Visible = ((bool)(resources.GetObject("buttonDefault.Visible")));
+            this.buttonDefault.Click += new System.EventHandler(this.buttonDefault_Click);
+            // 
+            // panelConnections
+            // 
+            this.panelConnections.AccessibleDescription = resources.GetString("panelConnections.AccessibleDescription");
+            this.panelConnections.AccessibleName = resources.GetString("panelConnections.AccessibleName");
+            this.panelConnections.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelConnections.Anchor")));
+            this.panelConnections.AutoScroll = ((bool)(resources.GetObject("panelConnections.AutoScroll")));
+            this.panelConnections.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("panelConnections.AutoScrollMargin")));
+            this.panelConnections.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelConnections.AutoScrollMinSize")));
+            this.panelConnections.BackColor = System.Drawing.Color.Transparent;
+            this.panelConnections.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelConnections.BackgroundImage")));
+            this.panelConnections.Controls.Add(this.comboBoxConnectionsChannel);
+            this.panelConnections.Controls.Add(this.label67);
+            this.panelConnections.Controls.Add(this.radioButtonExternal);
+            this.panelConnections.Controls.Add(this.radioButtonCNCTnInternalTuner);
+            this.panelConnections.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelConnections.Dock")));
+            this.panelConnections.Enabled = ((bool)(resources.GetObject("panelConnections.Enabled")));
+            this.panelConnections.Font = ((System.Drawing.Font)(resources.GetObject("panelConnections.Font")));
+            this.helpProvider1.SetHelpKeyword(this.panelConnections, resources.GetString("panelConnections.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.panelConnections, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("panelConnections.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.panelConnections, resources.GetString("panelConnections.HelpString"));
+            this.panelConnections.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("panelConnections.ImeMode")));
+            this.panelConnections.Location = ((System.Drawing.Point)(resources.GetObject("panelConnections.Location")));
+            this.panelConnections.Name = "panelConnections";
+            this.panelConnections.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("panelConnections.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.panelConnections, ((bool)(resources.GetObject("panelConnections.ShowHelp"))));
+            this.panelConnections.Size = ((System.Drawing.Size)(resources.GetObject("panelConnections.Size")));
+            this.panelConnections.TabIndex = ((int)(resources.GetObject("panelConnections.TabIndex")));
+            this.panelConnections.Text = resources.GetString("panelConnections.Text");
+            this.panelConnections.Visible = ((bool)(resources.GetObject("panelConnections.Visible")));
+            this.panelConnections.ResumeLayout(false);
+            this.panelConnections.SuspendLayout();
+            // 
+            // comboBoxConnectionsChannel
+            // 
+            this.comboBoxConnectionsChannel.AccessibleDescription = resources.GetString("comboBoxConnectionsChannel.AccessibleDescription");
+            this.comboBoxConnectionsChannel.AccessibleName = resources.GetString("comboBoxConnectionsChannel.AccessibleName");
+            this.comboBoxConnectionsChannel.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBoxConnectionsChannel.Anchor")));
+            this.comboBoxConnectionsChannel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBoxConnectionsChannel.BackgroundImage")));
+            this.comboBoxConnectionsChannel.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBoxConnectionsChannel.Dock")));
+            this.comboBoxConnectionsChannel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxConnectionsChannel.Enabled = ((bool)(resources.GetObject("comboBoxConnectionsChannel.Enabled")));
+            this.comboBoxConnectionsChannel.Font = ((System.Drawing.Font)(resources.GetObject("comboBoxConnectionsChannel.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("comboBoxConnectionsChannel.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.comboBoxConnectionsChannel, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("comboBoxConnectionsChannel.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.comboBoxConnectionsChannel, resources.GetString("comboBoxConnectionsChannel.HelpString"));
+            this.comboBoxConnectionsChannel.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("comboBoxConnectionsChannel.ImeMode")));
+            this.comboBoxConnectionsChannel.IntegralHeight = ((bool)(resources.GetObject("comboBoxConnectionsChannel.IntegralHeight")));
+            this.comboBoxConnectionsChannel.ItemHeight = ((int)(resources.GetObject("comboBoxConnectionsChannel.ItemHeight")));
+            this.comboBoxConnectionsChannel.Items.AddRange(new object[] {
+                resources.GetString("comboBoxConnectionsChannel.Items"),
+                resources.GetString("comboBoxConnectionsChannel.Items1"),
+                resources.GetString("comboBoxConnectionsChannel.Items2")});
+            this.comboBoxConnectionsChannel.Location = ((System.Drawing.Point)(resources.GetObject("comboBoxConnectionsChannel.Location")));
+            this.comboBoxConnectionsChannel.MaxDropDownItems = ((int)(resources.GetObject("comboBoxConnectionsChannel.MaxDropDownItems")));
+            this.comboBoxConnectionsChannel.MaxLength = ((int)(resources.GetObject("comboBoxConnectionsChannel.MaxLength")));
+            this.comboBoxConnectionsChannel.Name = "comboBoxConnectionsChannel";
+            this.comboBoxConnectionsChannel.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("comboBoxConnectionsChannel.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.comboBoxConnectionsChannel, ((bool)(resources.GetObject("comboBoxConnectionsChannel.ShowHelp"))));
+            this.comboBoxConnectionsChannel.Size = ((System.Drawing.Size)(resources.GetObject("comboBoxConnectionsChannel.Size")));
+            this.comboBoxConnectionsChannel.TabIndex = ((int)(resources.GetObject("comboBoxConnectionsChannel.TabIndex")));
+            this.comboBoxConnectionsChannel.Text = resources.GetString("comboBoxConnectionsChannel.Text");
+            this.comboBoxConnectionsChannel.Visible = ((bool)(resources.GetObject("comboBoxConnectionsChannel.Visible")));
+            this.comboBoxConnectionsChannel.SelectedIndexChanged += new System.EventHandler(this.comboBoxConnectionsChannel_SelectedIndexChanged);
+            // 
+            // label67
+            // 
+            this.label67.AccessibleDescription = resources.GetString("label67.AccessibleDescription");
+            this.label67.AccessibleName = resources.GetString("label67.AccessibleName");
+            this.label67.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label67.Anchor")));
+            this.label67.AutoSize = ((bool)(resources.GetObject("label67.AutoSize")));
+            this.label67.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label67.Dock")));
+            this.label67.Enabled = ((bool)(resources.GetObject("label67.Enabled")));
+            this.label67.Font = ((System.Drawing.Font)(resources.GetObject("label67.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label67.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label67, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label67.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label67, resources.GetString("label67.HelpString"));
+            this.label67.Image = ((System.Drawing.Image)(resources.GetObject("label67.Image")));
+            this.label67.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label67.ImageAlign")));
+            this.label67.ImageIndex = ((int)(resources.GetObject("label67.ImageIndex")));
+            this.label67.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label67.ImeMode")));
+            this.label67.Location = ((System.Drawing.Point)(resources.GetObject("label67.Location")));
+            this.label67.Name = "label67";
+            this.label67.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label67.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label67, ((bool)(resources.GetObject("label67.ShowHelp"))));
+            this.label67.Size = ((System.Drawing.Size)(resources.GetObject("label67.Size")));
+            this.label67.TabIndex = ((int)(resources.GetObject("label67.TabIndex")));
+            this.label67.Text = resources.GetString("label67.Text");
+            this.label67.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label67.TextAlign")));
+            this.label67.Visible = ((bool)(resources.GetObject("label67.Visible")));
+            // 
+            // radioButtonExternal
+            // 
+            this.radioButtonExternal.AccessibleDescription = resources.GetString("radioButtonExternal.AccessibleDescription");
+            this.radioButtonExternal.AccessibleName = resources.GetString("radioButtonExternal.AccessibleName");
+            this.radioButtonExternal.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("radioButtonExternal.Anchor")));
+            this.radioButtonExternal.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("radioButtonExternal.Appearance")));
+            this.radioButtonExternal.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("radioButtonExternal.BackgroundImage")));
+            this.radioButtonExternal.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButtonExternal.CheckAlign")));
+            this.radioButtonExternal.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("radioButtonExternal.Dock")));
+            this.radioButtonExternal.Enabled = ((bool)(resources.GetObject("radioButtonExternal.Enabled")));
+            this.radioButtonExternal.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("radioButtonExternal.FlatStyle")));
+            this.radioButtonExternal.Font = ((System.Drawing.Font)(resources.GetObject("radioButtonExternal.Font")));
+            this.helpProvider1.SetHelpKeyword(this.radioButtonExternal, resources.GetString("radioButtonExternal.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.radioButtonExternal, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("radioButtonExternal.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.radioButtonExternal, resources.GetString("radioButtonExternal.HelpString"));
+            this.radioButtonExternal.Image = ((System.Drawing.Image)(resources.GetObject("radioButtonExternal.Image")));
+            this.radioButtonExternal.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButtonExternal.ImageAlign")));
+            this.radioButtonExternal.ImageIndex = ((int)(resources.GetObject("radioButtonExternal.ImageIndex")));
+            this.radioButtonExternal.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("radioButtonExternal.ImeMode")));
+            this.radioButtonExternal.Location = ((System.Drawing.Point)(resources.GetObject("radioButtonExternal.Location")));
+            this.radioButtonExternal.Name = "radioButtonExternal";
+            this.radioButtonExternal.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("radioButtonExternal.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.radioButtonExternal, ((bool)(resources.GetObject("radioButtonExternal.ShowHelp"))));
+            this.radioButtonExternal.Size = ((System.Drawing.Size)(resources.GetObject("radioButtonExternal.Size")));
+            this.radioButtonExternal.TabIndex = ((int)(resources.GetObject("radioButtonExternal.TabIndex")));
+            this.radioButtonExternal.Text = resources.GetString("radioButtonExternal.Text");
+            this.radioButtonExternal.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButtonExternal.TextAlign")));
+            this.radioButtonExternal.Visible = ((bool)(resources.GetObject("radioButtonExternal.Visible")));
+            this.radioButtonExternal.CheckedChanged += new System.EventHandler(this.radioButtonExternal_CheckedChanged);
+            // 
+            // radioButtonCNCTnInternalTuner
+            // 
+            this.radioButtonCNCTnInternalTuner.AccessibleDescription = resources.GetString("radioButtonCNCTnInternalTuner.AccessibleDescription");
+            this.radioButtonCNCTnInternalTuner.AccessibleName = resources.GetString("radioButtonCNCTnInternalTuner.AccessibleName");
+            this.radioButtonCNCTnInternalTuner.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("radioButtonCNCTnInternalTuner.Anchor")));
+            this.radioButtonCNCTnInternalTuner.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("radioButtonCNCTnInternalTuner.Appearance")));
+            this.radioButtonCNCTnInternalTuner.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("radioButtonCNCTnInternalTuner.BackgroundImage")));
+            this.radioButtonCNCTnInternalTuner.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButtonCNCTnInternalTuner.CheckAlign")));
+            this.radioButtonCNCTnInternalTuner.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("radioButtonCNCTnInternalTuner.Dock")));
+            this.radioButtonCNCTnInternalTuner.Enabled = ((bool)(resources.GetObject("radioButtonCNCTnInternalTuner.Enabled")));
+            this.radioButtonCNCTnInternalTuner.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("radioButtonCNCTnInternalTuner.FlatStyle")));
+            this.radioButtonCNCTnInternalTuner.Font = ((System.Drawing.Font)(resources.GetObject("radioButtonCNCTnInternalTuner.Font")));
+            this.helpProvider1.SetHelpKeyword(this.radioButtonCNCTnInternalTuner, resources.GetString("radioButtonCNCTnInternalTuner.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.radioButtonCNCTnInternalTuner, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("radioButtonCNCTnInternalTuner.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.radioButtonCNCTnInternalTuner, resources.GetString("radioButtonCNCTnInternalTuner.HelpString"));
+            this.radioButtonCNCTnInternalTuner.Image = ((System.Drawing.Image)(resources.GetObject("radioButtonCNCTnInternalTuner.Image")));
+            this.radioButtonCNCTnInternalTuner.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButtonCNCTnInternalTuner.ImageAlign")));
+            this.radioButtonCNCTnInternalTuner.ImageIndex = ((int)(resources.GetObject("radioButtonCNCTnInternalTuner.ImageIndex")));
+            this.radioButtonCNCTnInternalTuner.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("radioButtonCNCTnInternalTuner.ImeMode")));
+            this.radioButtonCNCTnInternalTuner.Location = ((System.Drawing.Point)(resources.GetObject("radioButtonCNCTnInternalTuner.Location")));
+            this.radioButtonCNCTnInternalTuner.Name = "radioButtonCNCTnInternalTuner";
+            this.radioButtonCNCTnInternalTuner.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("radioButtonCNCTnInternalTuner.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.radioButtonCNCTnInternalTuner, ((bool)(resources.GetObject("radioButtonCNCTnInternalTuner.ShowHelp"))));
+            this.radioButtonCNCTnInternalTuner.Size = ((System.Drawing.Size)(resources.GetObject("radioButtonCNCTnInternalTuner.Size")));
+            this.radioButtonCNCTnInternalTuner.TabIndex = ((int)(resources.GetObject("radioButtonCNCTnInternalTuner.TabIndex")));
+            this.radioButtonCNCTnInternalTuner.Text = resources.GetString("radioButtonCNCTnInternalTuner.Text");
+            this.radioButtonCNCTnInternalTuner.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButtonCNCTnInternalTuner.TextAlign")));
+            this.radioButtonCNCTnInternalTuner.Visible = ((bool)(resources.GetObject("radioButtonCNCTnInternalTuner.Visible")));
+            this.radioButtonCNCTnInternalTuner.CheckedChanged += new System.EventHandler(this.radioButtonCNCTnInternalTuner_CheckedChanged);
+            // 
+            // panelRemoteControlSettings
+            // 
+            this.panelRemoteControlSettings.AccessibleDescription = resources.GetString("panelRemoteControlSettings.AccessibleDescription");
+            this.panelRemoteControlSettings.AccessibleName = resources.GetString("panelRemoteControlSettings.AccessibleName");
+            this.panelRemoteControlSettings.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelRemoteControlSettings.Anchor")));
+            this.panelRemoteControlSettings.AutoScroll = ((bool)(resources.GetObject("panelRemoteControlSettings.AutoScroll")));
+            this.panelRemoteControlSettings.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("panelRemoteControlSettings.AutoScrollMargin")));
+            this.panelRemoteControlSettings.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelRemoteControlSettings.AutoScrollMinSize")));
+            this.panelRemoteControlSettings.BackColor = System.Drawing.Color.Transparent;
+            this.panelRemoteControlSettings.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelRemoteControlSettings.BackgroundImage")));
+            this.panelRemoteControlSettings.Controls.Add(this.label61);
+            this.panelRemoteControlSettings.Controls.Add(this.checkBoxEnterForScanning);
+            this.panelRemoteControlSettings.Controls.Add(this.comboBoxPressMultipleDigits);
+            this.panelRemoteControlSettings.Controls.Add(this.label91);
+            this.panelRemoteControlSettings.Controls.Add(this.label90);
+            this.panelRemoteControlSettings.Controls.Add(this.trackBarIRSpeed);
+            this.panelRemoteControlSettings.Controls.Add(this.numericUpDown1);
+            this.panelRemoteControlSettings.Controls.Add(this.label31);
+            this.panelRemoteControlSettings.Controls.Add(this.label27);
+            this.panelRemoteControlSettings.Controls.Add(this.buttonRCApply);
+            this.panelRemoteControlSettings.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelRemoteControlSettings.Dock")));
+            this.panelRemoteControlSettings.Enabled = ((bool)(resources.GetObject("panelRemoteControlSettings.Enabled")));
+            this.panelRemoteControlSettings.Font = ((System.Drawing.Font)(resources.GetObject("panelRemoteControlSettings.Font")));
+            this.helpProvider1.SetHelpKeyword(this.panelRemoteControlSettings, resources.GetString("panelRemoteControlSettings.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.panelRemoteControlSettings, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("panelRemoteControlSettings.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.panelRemoteControlSettings, resources.GetString("panelRemoteControlSettings.HelpString"));
+            this.panelRemoteControlSettings.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("panelRemoteControlSettings.ImeMode")));
+            this.panelRemoteControlSettings.Location = ((System.Drawing.Point)(resources.GetObject("panelRemoteControlSettings.Location")));
+            this.panelRemoteControlSettings.Name = "panelRemoteControlSettings";
+            this.panelRemoteControlSettings.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("panelRemoteControlSettings.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.panelRemoteControlSettings, ((bool)(resources.GetObject("panelRemoteControlSettings.ShowHelp"))));
+            this.panelRemoteControlSettings.Size = ((System.Drawing.Size)(resources.GetObject("panelRemoteControlSettings.Size")));
+            this.panelRemoteControlSettings.TabIndex = ((int)(resources.GetObject("panelRemoteControlSettings.TabIndex")));
+            this.panelRemoteControlSettings.Text = resources.GetString("panelRemoteControlSettings.Text");
+            this.panelRemoteControlSettings.Visible = ((bool)(resources.GetObject("panelRemoteControlSettings.Visible")));
+            this.panelRemoteControlSettings.ResumeLayout(false);
+            this.panelRemoteControlSettings.SuspendLayout();
+            // 
+            // label61
+            // 
+            this.label61.AccessibleDescription = resources.GetString("label61.AccessibleDescription");
+            this.label61.AccessibleName = resources.GetString("label61.AccessibleName");
+            this.label61.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label61.Anchor")));
+            this.label61.AutoSize = ((bool)(resources.GetObject("label61.AutoSize")));
+            this.label61.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label61.Dock")));
+            this.label61.Enabled = ((bool)(resources.GetObject("label61.Enabled")));
+            this.label61.Font = ((System.Drawing.Font)(resources.GetObject("label61.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label61.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label61, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label61.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label61, resources.GetString("label61.HelpString"));
+            this.label61.Image = ((System.Drawing.Image)(resources.GetObject("label61.Image")));
+            this.label61.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label61.ImageAlign")));
+            this.label61.ImageIndex = ((int)(resources.GetObject("label61.ImageIndex")));
+            this.label61.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label61.ImeMode")));
+            this.label61.Location = ((System.Drawing.Point)(resources.GetObject("label61.Location")));
+            this.label61.Name = "label61";
+            this.label61.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label61.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label61, ((bool)(resources.GetObject("label61.ShowHelp"))));
+            this.label61.Size = ((System.Drawing.Size)(resources.GetObject("label61.Size")));
+            this.label61.TabIndex = ((int)(resources.GetObject("label61.TabIndex")));
+            this.label61.Text = resources.GetString("label61.Text");
+            this.label61.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label61.TextAlign")));
+            this.label61.Visible = ((bool)(resources.GetObject("label61.Visible")));
+            // 
+            // checkBoxEnterForScanning
+            // 
+            this.checkBoxEnterForScanning.AccessibleDescription = resources.GetString("checkBoxEnterForScanning.AccessibleDescription");
+            this.checkBoxEnterForScanning.AccessibleName = resources.GetString("checkBoxEnterForScanning.AccessibleName");
+            this.checkBoxEnterForScanning.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("checkBoxEnterForScanning.Anchor")));
+            this.checkBoxEnterForScanning.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("checkBoxEnterForScanning.Appearance")));
+            this.checkBoxEnterForScanning.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("checkBoxEnterForScanning.BackgroundImage")));
+            this.checkBoxEnterForScanning.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxEnterForScanning.CheckAlign")));
+            this.checkBoxEnterForScanning.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("checkBoxEnterForScanning.Dock")));
+            this.checkBoxEnterForScanning.Enabled = ((bool)(resources.GetObject("checkBoxEnterForScanning.Enabled")));
+            this.checkBoxEnterForScanning.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("checkBoxEnterForScanning.FlatStyle")));
+            this.checkBoxEnterForScanning.Font = ((System.Drawing.Font)(resources.GetObject("checkBoxEnterForScanning.Font")));
+            this.helpProvider1.SetHelpKeyword(this.checkBoxEnterForScanning, resources.GetString("checkBoxEnterForScanning.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.checkBoxEnterForScanning, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("checkBoxEnterForScanning.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.checkBoxEnterForScanning, resources.GetString("checkBoxEnterForScanning.HelpString"));
+            this.checkBoxEnterForScanning.Image = ((System.Drawing.Image)(resources.GetObject("checkBoxEnterForScanning.Image")));
+            this.checkBoxEnterForScanning.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxEnterForScanning.ImageAlign")));
+            this.checkBoxEnterForScanning.ImageIndex = ((int)(resources.GetObject("checkBoxEnterForScanning.ImageIndex")));
+            this.checkBoxEnterForScanning.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("checkBoxEnterForScanning.ImeMode")));
+            this.checkBoxEnterForScanning.Location = ((System.Drawing.Point)(resources.GetObject("checkBoxEnterForScanning.Location")));
+            this.checkBoxEnterForScanning.Name = "checkBoxEnterForScanning";
+            this.checkBoxEnterForScanning.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("checkBoxEnterForScanning.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.checkBoxEnterForScanning, ((bool)(resources.GetObject("checkBoxEnterForScanning.ShowHelp"))));
+            this.checkBoxEnterForScanning.Size = ((System.Drawing.Size)(resources.GetObject("checkBoxEnterForScanning.Size")));
+            this.checkBoxEnterForScanning.TabIndex = ((int)(resources.GetObject("checkBoxEnterForScanning.TabIndex")));
+            this.checkBoxEnterForScanning.Text = resources.GetString("checkBoxEnterForScanning.Text");
+            this.checkBoxEnterForScanning.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxEnterForScanning.TextAlign")));
+            this.checkBoxEnterForScanning.Visible = ((bool)(resources.GetObject("checkBoxEnterForScanning.Visible")));
+            // 
+            // comboBoxPressMultipleDigits
+            // 
+            this.comboBoxPressMultipleDigits.AccessibleDescription = resources.GetString("comboBoxPressMultipleDigits.AccessibleDescription");
+            this.comboBoxPressMultipleDigits.AccessibleName = resources.GetString("comboBoxPressMultipleDigits.AccessibleName");
+            this.comboBoxPressMultipleDigits.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("comboBoxPressMultipleDigits.Anchor")));
+            this.comboBoxPressMultipleDigits.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("comboBoxPressMultipleDigits.BackgroundImage")));
+            this.comboBoxPressMultipleDigits.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("comboBoxPressMultipleDigits.Dock")));
+            this.comboBoxPressMultipleDigits.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPressMultipleDigits.Enabled = ((bool)(resources.GetObject("comboBoxPressMultipleDigits.Enabled")));
+            this.comboBoxPressMultipleDigits.Font = ((System.Drawing.Font)(resources.GetObject("comboBoxPressMultipleDigits.Font")));
+            this.helpProvider1.SetHelpKeyword(this.comboBoxPressMultipleDigits, resources.GetString("comboBoxPressMultipleDigits.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.comboBoxPressMultipleDigits, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("comboBoxPressMultipleDigits.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.comboBoxPressMultipleDigits, resources.GetString("comboBoxPressMultipleDigits.HelpString"));
+            this.comboBoxPressMultipleDigits.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("comboBoxPressMultipleDigits.ImeMode")));
+            this.comboBoxPressMultipleDigits.IntegralHeight = ((bool)(resources.GetObject("comboBoxPressMultipleDigits.IntegralHeight")));
+            this.comboBoxPressMultipleDigits.ItemHeight = ((int)(resources.GetObject("comboBoxPressMultipleDigits.ItemHeight")));
+            this.comboBoxPressMultipleDigits.Items.AddRange(new object[] {
+                resources.GetString("comboBoxPressMultipleDigits.Items"),
+                resources.GetString("comboBoxPressMultipleDigits.Items1"),
+                resources.GetString("comboBoxPressMultipleDigits.Items2")});
+            this.comboBoxPressMultipleDigits.Location = ((System.Drawing.Point)(resources.GetObject("comboBoxPressMultipleDigits.Location")));
+            this.comboBoxPressMultipleDigits.MaxDropDownItems = ((int)(resources.GetObject("comboBoxPressMultipleDigits.MaxDropDownItems")));
+            this.comboBoxPressMultipleDigits.MaxLength = ((int)(resources.GetObject("comboBoxPressMultipleDigits.MaxLength")));
+            this.comboBoxPressMultipleDigits.Name = "comboBoxPressMultipleDigits";
+            this.comboBoxPressMultipleDigits.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("comboBoxPressMultipleDigits.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.comboBoxPressMultipleDigits, ((bool)(resources.GetObject("comboBoxPressMultipleDigits.ShowHelp"))));
+            this.comboBoxPressMultipleDigits.Size = ((System.Drawing.Size)(resources.GetObject("comboBoxPressMultipleDigits.Size")));
+            this.comboBoxPressMultipleDigits.TabIndex = ((int)(resources.GetObject("comboBoxPressMultipleDigits.TabIndex")));
+            this.comboBoxPressMultipleDigits.Text = resources.GetString("comboBoxPressMultipleDigits.Text");
+            this.comboBoxPressMultipleDigits.Visible = ((bool)(resources.GetObject("comboBoxPressMultipleDigits.Visible")));
+            // 
+            // label91
+            // 
+            this.label91.AccessibleDescription = resources.GetString("label91.AccessibleDescription");
+            this.label91.AccessibleName = resources.GetString("label91.AccessibleName");
+            this.label91.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label91.Anchor")));
+            this.label91.AutoSize = ((bool)(resources.GetObject("label91.AutoSize")));
+            this.label91.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label91.Dock")));
+            this.label91.Enabled = ((bool)(resources.GetObject("label91.Enabled")));
+            this.label91.Font = ((System.Drawing.Font)(resources.GetObject("label91.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label91.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label91, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label91.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label91, resources.GetString("label91.HelpString"));
+            this.label91.Image = ((System.Drawing.Image)(resources.GetObject("label91.Image")));
+            this.label91.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label91.ImageAlign")));
+            this.label91.ImageIndex = ((int)(resources.GetObject("label91.ImageIndex")));
+            this.label91.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label91.ImeMode")));
+            this.label91.Location = ((System.Drawing.Point)(resources.GetObject("label91.Location")));
+            this.label91.Name = "label91";
+            this.label91.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label91.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label91, ((bool)(resources.GetObject("label91.ShowHelp"))));
+            this.label91.Size = ((System.Drawing.Size)(resources.GetObject("label91.Size")));
+            this.label91.TabIndex = ((int)(resources.GetObject("label91.TabIndex")));
+            this.label91.Text = resources.GetString("label91.Text");
+            this.label91.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label91.TextAlign")));
+            this.label91.Visible = ((bool)(resources.GetObject("label91.Visible")));
+            // 
+            // label90
+            // 
+            this.label90.AccessibleDescription = resources.GetString("label90.AccessibleDescription");
+            this.label90.AccessibleName = resources.GetString("label90.AccessibleName");
+            this.label90.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label90.Anchor")));
+            this.label90.AutoSize = ((bool)(resources.GetObject("label90.AutoSize")));
+            this.label90.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label90.Dock")));
+            this.label90.Enabled = ((bool)(resources.GetObject("label90.Enabled")));
+            this.label90.Font = ((System.Drawing.Font)(resources.GetObject("label90.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label90.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label90, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label90.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label90, resources.GetString("label90.HelpString"));
+            this.label90.Image = ((System.Drawing.Image)(resources.GetObject("label90.Image")));
+            this.label90.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label90.ImageAlign")));
+            this.label90.ImageIndex = ((int)(resources.GetObject("label90.ImageIndex")));
+            this.label90.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label90.ImeMode")));
+            this.label90.Location = ((System.Drawing.Point)(resources.GetObject("label90.Location")));
+            this.label90.Name = "label90";
+            this.label90.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label90.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label90, ((bool)(resources.GetObject("label90.ShowHelp"))));
+            this.label90.Size = ((System.Drawing.Size)(resources.GetObject("label90.Size")));
+            this.label90.TabIndex = ((int)(resources.GetObject("label90.TabIndex")));
+            this.label90.Text = resources.GetString("label90.Text");
+            this.label90.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label90.TextAlign")));
+            this.label90.Visible = ((bool)(resources.GetObject("label90.Visible")));
+            // 
+            // trackBarIRSpeed
+            // 
+            this.trackBarIRSpeed.AccessibleDescription = resources.GetString("trackBarIRSpeed.AccessibleDescription");
+            this.trackBarIRSpeed.AccessibleName = resources.GetString("trackBarIRSpeed.AccessibleName");
+            this.trackBarIRSpeed.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("trackBarIRSpeed.Anchor")));
+            this.trackBarIRSpeed.AutoSize = false;
+            this.trackBarIRSpeed.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("trackBarIRSpeed.BackgroundImage")));
+            this.trackBarIRSpeed.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("trackBarIRSpeed.Dock")));
+            this.trackBarIRSpeed.Enabled = ((bool)(resources.GetObject("trackBarIRSpeed.Enabled")));
+            this.trackBarIRSpeed.Font = ((System.Drawing.Font)(resources.GetObject("trackBarIRSpeed.Font")));
+            this.helpProvider1.SetHelpKeyword(this.trackBarIRSpeed, resources.GetString("trackBarIRSpeed.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.trackBarIRSpeed, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("trackBarIRSpeed.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.trackBarIRSpeed, resources.GetString("trackBarIRSpeed.HelpString"));
+            this.trackBarIRSpeed.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("trackBarIRSpeed.ImeMode")));
+            this.trackBarIRSpeed.Location = ((System.Drawing.Point)(resources.GetObject("trackBarIRSpeed.Location")));
+            this.trackBarIRSpeed.Name = "trackBarIRSpeed";
+            this.trackBarIRSpeed.Orientation = ((System.Windows.Forms.Orientation)(resources.GetObject("trackBarIRSpeed.Orientation")));
+            this.trackBarIRSpeed.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("trackBarIRSpeed.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.trackBarIRSpeed, ((bool)(resources.GetObject("trackBarIRSpeed.ShowHelp"))));
+            this.trackBarIRSpeed.Size = ((System.Drawing.Size)(resources.GetObject("trackBarIRSpeed.Size")));
+            this.trackBarIRSpeed.TabIndex = ((int)(resources.GetObject("trackBarIRSpeed.TabIndex")));
+            this.trackBarIRSpeed.Text = resources.GetString("trackBarIRSpeed.Text");
+            this.trackBarIRSpeed.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trackBarIRSpeed.Visible = ((bool)(resources.GetObject("trackBarIRSpeed.Visible")));
+            this.trackBarIRSpeed.Scroll += new System.EventHandler(this.trackBarIRSpeed_Scroll);
+            // 
+            // numericUpDown1
+            // 
+            this.numericUpDown1.AccessibleDescription = resources.GetString("numericUpDown1.AccessibleDescription");
+            this.numericUpDown1.AccessibleName = resources.GetString("numericUpDown1.AccessibleName");
+            this.numericUpDown1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("numericUpDown1.Anchor")));
+            this.numericUpDown1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("numericUpDown1.Dock")));
+            this.numericUpDown1.Enabled = ((bool)(resources.GetObject("numericUpDown1.Enabled")));
+            this.numericUpDown1.Font = ((System.Drawing.Font)(resources.GetObject("numericUpDown1.Font")));
+            this.helpProvider1.SetHelpKeyword(this.numericUpDown1, resources.GetString("numericUpDown1.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.numericUpDown1, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("numericUpDown1.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.numericUpDown1, resources.GetString("numericUpDown1.HelpString"));
+            this.numericUpDown1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("numericUpDown1.ImeMode")));
+            this.numericUpDown1.Location = ((System.Drawing.Point)(resources.GetObject("numericUpDown1.Location")));
+            this.numericUpDown1.Maximum = new System.Decimal(new int[] {
+                99,
+                0,
+                0,
+                0});
+            this.numericUpDown1.Minimum = new System.Decimal(new int[] {
+                1,
+                0,
+                0,
+                0});
+            this.numericUpDown1.Name = "numericUpDown1";
+            this.numericUpDown1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("numericUpDown1.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.numericUpDown1, ((bool)(resources.GetObject("numericUpDown1.ShowHelp"))));
+            this.numericUpDown1.Size = ((System.Drawing.Size)(resources.GetObject("numericUpDown1.Size")));
+            this.numericUpDown1.TabIndex = ((int)(resources.GetObject("numericUpDown1.TabIndex")));
+            this.numericUpDown1.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("numericUpDown1.TextAlign")));
+            this.numericUpDown1.ThousandsSeparator = ((bool)(resources.GetObject("numericUpDown1.ThousandsSeparator")));
+            this.numericUpDown1.UpDownAlign = ((System.Windows.Forms.LeftRightAlignment)(resources.GetObject("numericUpDown1.UpDownAlign")));
+            this.numericUpDown1.Value = new System.Decimal(new int[] {
+                5,
+                0,
+                0,
+                0});
+            this.numericUpDown1.Visible = ((bool)(resources.GetObject("numericUpDown1.Visible")));
+            // 
+            // label31
+            // 
+            this.label31.AccessibleDescription = resources.GetString("label31.AccessibleDescription");
+            this.label31.AccessibleName = resources.GetString("label31.AccessibleName");
+            this.label31.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label31.Anchor")));
+            this.label31.AutoSize = ((bool)(resources.GetObject("label31.AutoSize")));
+            this.label31.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label31.Dock")));
+            this.label31.Enabled = ((bool)(resources.GetObject("label31.Enabled")));
+            this.label31.Font = ((System.Drawing.Font)(resources.GetObject("label31.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label31.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label31, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label31.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label31, resources.GetString("label31.HelpString"));
+            this.label31.Image = ((System.Drawing.Image)(resources.GetObject("label31.Image")));
+            this.label31.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label31.ImageAlign")));
+            this.label31.ImageIndex = ((int)(resources.GetObject("label31.ImageIndex")));
+            this.label31.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label31.ImeMode")));
+            this.label31.Location = ((System.Drawing.Point)(resources.GetObject("label31.Location")));
+            this.label31.Name = "label31";
+            this.label31.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label31.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label31, ((bool)(resources.GetObject("label31.ShowHelp"))));
+            this.label31.Size = ((System.Drawing.Size)(resources.GetObject("label31.Size")));
+            this.label31.TabIndex = ((int)(resources.GetObject("label31.TabIndex")));
+            this.label31.Text = resources.GetString("label31.Text");
+            this.label31.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label31.TextAlign")));
+            this.label31.Visible = ((bool)(resources.GetObject("label31.Visible")));
+            // 
+            // label27
+            // 
+            this.label27.AccessibleDescription = resources.GetString("label27.AccessibleDescription");
+            this.label27.AccessibleName = resources.GetString("label27.AccessibleName");
+            this.label27.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label27.Anchor")));
+            this.label27.AutoSize = ((bool)(resources.GetObject("label27.AutoSize")));
+            this.label27.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label27.Dock")));
+            this.label27.Enabled = ((bool)(resources.GetObject("label27.Enabled")));
+            this.label27.Font = ((System.Drawing.Font)(resources.GetObject("label27.Font")));
+            this.helpProvider1.SetHelpKeyword(this.helpForm, resources.GetString("label27.HelpKeyword"));
+            this.helpProvider1.SetHelpNavigator(this.label27, ((System.Windows.Forms.HelpNavigator)(resources.GetObject("label27.HelpNavigator"))));
+            this.helpProvider1.SetHelpString(this.label27, resources.GetString("label27.HelpString"));
+            this.label27.Image = ((System.Drawing.Image)(resources.GetObject("label27.Image")));
+            this.label27.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label27.ImageAlign")));
+            this.label27.ImageIndex = ((int)(resources.GetObject("label27.ImageIndex")));
+            this.label27.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label27.ImeMode")));
+            this.label27.Location = ((System.Drawing.Point)(resources.GetObject("label27.Location")));
+            this.label27.Name = "label27";
+            this.label27.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label27.RightToLeft")));
+            this.helpProvider1.SetShowHelp(this.label27, ((bool)(resources.GetObject("label27.ShowHelp"))));
+            this.label27.Size = ((System.Drawing.Size)(resources.GetObject("label27.Size")));
+            this.label27.TabIndex = ((int)(resources.GetObject("label27.TabIndex")));
+            this.label27.Text = resources.GetString("label27.Text");
+            this.label27.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label27.TextAlign")));
+            this.label27.Visible = ((bool)(resources.GetObject("label27.Visible")));
+            // 
+            // buttonRCApply
+            // 
+            this.buttonRCApply.AccessibleDescription = resources.GetString("buttonRCApply.AccessibleDescription");
+            this.buttonRCApply.AccessibleName = resources.GetString("buttonRCApply.AccessibleName");
+            this.buttonRCApply.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("buttonRCApply.Anchor")));
+            this.buttonRCApply.BackColor = System.Drawing.SystemColors.Control;
+            this.buttonRCApply.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonRCApply.BackgroundImage")));
+            this.buttonRCApply.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("buttonRCApply.Dock")));
+            this.buttonRCApply.Enabled = ((bool)(resources.GetObject("buttonRCApply.Enabled")));
+        }
     }
 }

@@ -29,6 +29,63 @@ namespace HAVAFullSetup
 	/// 
 	public partial class Form1 : System.Windows.Forms.Form, System.Windows.Forms.IMessageFilter
 	{ 
+		public Form1()
+		{
+			Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(sGetUserSelectedLangFromRegistry());
+			InitializeComponent();
+			ResourceReader = ResourceManager.CreateFileBasedResourceManager(m_strStringsResourceFileName, m_strResourcesFilePath, null);
+			m_Setuplocation = SetupLocation.enmWelcomeStep;
+
+			m_arrVideoSourcesIndex = new ArrayList();
+			m_iIRCommands = new ArrayList();
+			m_strCIRCommandsCableBox = new ArrayList();
+			m_strYIRCommandsDVDPlayer = new ArrayList();
+			m_strVIRCommandsDVR = new ArrayList();
+			m_strNIRCommandsOthers = new ArrayList();
+			m_strSIRCommandsSatelliteReceiver = new ArrayList();
+			m_iIRLearningCommands = new ArrayList();
+			m_strCIRLearningCommandsCableBox = new ArrayList();
+			m_strYIRLearningCommandsDVDPlayer = new ArrayList();
+			m_strVIRLearningCommandsDVR = new ArrayList();
+			m_strSIRLearningCommandsSatelliteReceiver = new ArrayList();
+			m_iIRAllDeviceTypes = new ArrayList();
+			m_iIRAllDeviceTypesRepChar = new ArrayList();
+			m_strCountriesCode = new ArrayList();
+			m_arrCountryCodes = new ArrayList();
+			m_arrWDMStandardCodes = new ArrayList();
+			m_arrWDMStandardCodeNames = new ArrayList();
+			m_strIRSupportedCommands = new ArrayList();
+			m_strIRBasicCommands = new ArrayList();
+			m_IRCodesForBINFiles = new ArrayList();
+			m_arrstrSSIDs = new ArrayList();
+			m_arriSSIDsSecured = new ArrayList();
+			m_arriSSIDsNetworkType = new ArrayList();
+			m_arrstrHAVAWirelessDevices = new ArrayList();
+
+			// Key codes of the digits, enter and channel up/down, sorted for BinarySearch.
+			m_arrBasicPLCommands = new ArrayList(new uint[] {0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12});
+			m_arrBasicPKCommands = new ArrayList(new uint[] {0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12});
+			m_arrIRCodesFileName = new string[] {"IRCodesPK.key", "IRCodesPL.key"};
+
+			// Device types by number with their code letters: 1 cable, 2 others, 3 satellite,
+			// 4 DVR and 6 DVD; the full list holds every type number up to 10.
+			m_sAdvancedDeviceLTRTypeDetails = new string[5] {"C", "S", "Y", "V", "N"};
+			m_sAdvancedDeviceTypeDetails = new int[5] {1, 3, 6, 4, 2};
+			m_sFullDeviceLTRTypeDetails = new string[11] {"T", "C", "N", "S", "V", "A", "Y", "R", "L", "M", "D"};
+			m_sFullDeviceTypeDetails = new int[11] {0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10};
+			m_sAChanneles = new int[] {36, 40, 44, 48, 52, 56, 60, 64, 149, 153, 157, 161, 165};
+			m_sGChanneles = new int[] {1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11};
+			m_sDefaultCountries = new string[] {"United States", "Canada", "United Kingdom", "Germany"};
+			m_strXMLALL = "*";
+
+			m_HAVAUser = "admin";
+			m_strHAVAEncrptedConfigurationFile = Application.StartupPath + "\\HAVAConfig.dat";
+			m_strHAVAConfigurationFile = Application.StartupPath + "\\HAVAConfig.xml";
+			m_strDecrpytPassword = "HAVAConfiguration";
+			m_iSSIDScanTime = 3000;
+			m_iScanSSIDTimeout = 3000;
+		}
+
         /// <summary>
         /// Entry point. Only one wizard may run, and it will not start while the video player holds
         /// its own named mutex.
@@ -71,7 +128,7 @@ namespace HAVAFullSetup
                 s_ClientMutex = new Mutex(true, "HavaVideoPlayer", out createdNew);
 
                 if (createdNew && s_ClientMutex != null && s_ClientMutex.WaitOne(0, false))
-                    Application.Run(new Form1(args));
+                    Application.Run(new Form1());
                 else
                     MessageBox.Show(ResourceReader.GetString("str_536"), ResourceReader.GetString("wizard_name"));
 			}
@@ -151,7 +208,7 @@ namespace HAVAFullSetup
 			ThreadProcs.SetForm(this);
 			InitializeControls();
 			
-			m_ErrorLog				= new MelnoroErrorLog.MelnoroErorrLog();
+			m_ErrorLog				= new JalleZa.MelnoroErrorLog.MelnoroErorrLog();
 			// The log file is named after the long date, so every run on the same day appends to
 			// one file, for example "<startup>\Monday, 1 March.Log".
 			string strFilePath		= Application.StartupPath + "\\";
@@ -198,6 +255,104 @@ namespace HAVAFullSetup
 			m_SettingsDialog = new SettingsDialog.SettingsDialog();
 
             Configure();
+		}
+
+		/// <summary>
+		/// Creates the box objects and subscribes the handlers their events go to.
+		/// </summary>
+		private bool Initialize()
+		{
+			m_HAVASrvConfig = new HAVASrvConfigLib.ConfigHAVASrvClass();
+			m_HAVAConfig = new HAVAConfigLib.ConfigureClass();
+			m_Recorder = new DorviLor.CPelsalixRecorderClass();
+			m_RemViewClass = new RemViewCnfgLib.RemCnfgClass();
+
+			m_HAVASrvConfig.ChannelScanned += new HAVASrvConfigLib._IConfigHAVASrvEvents_ChannelScannedEventHandler(m_HAVASrvConfig_ChannelScanned);
+			m_HAVASrvConfig.UpdateProgressFirmWare += new HAVASrvConfigLib._IConfigHAVASrvEvents_UpdateProgressFirmWareEventHandler(m_HAVASrvConfig_UpdateProgressFirmWare);
+			m_HAVAConfig.UpdateFirmwareStatus += new HAVAConfigLib._IConfigureEvents_UpdateFirmwareStatusEventHandler(m_HAVAConfig_UpdateFirmwareStatus);
+			m_Recorder.OnRecorderEvent += new DorviLor._IPelsalixRecorderEvents_OnRecorderEventEventHandler(m_Recorder_OnRecorderEvent);
+			m_Recorder.OnTVTunerEvent += new DorviLor.IPelsalixTVTunerEvent_OnTVTunerEventEventHandler(m_Recorder_OnTVTunerEvent);
+			return true;
+		}
+
+		/// <summary>
+		/// Entry points of the worker threads; each runs its job on the form set by SetForm.
+		/// </summary>
+		public static class ThreadProcs
+		{
+			static Form1 s_Form;
+
+			public static void SetForm(Form1 form)
+			{
+				s_Form = form;
+			}
+
+			public static void FirmwareUpdate()
+			{
+				bool bWait = false;
+				s_Form.ThreadFirmwareUpdate(ref bWait);
+			}
+
+			public static void FirmwareUpdatewizard()
+			{
+				bool bWait = false;
+				s_Form.ThreadFirmwareUpdateWizard(ref bWait);
+			}
+
+			public static void LearnThread()
+			{
+				s_Form.LearnInAThread();
+			}
+
+			/// <summary>
+			/// Polls the box until it answers or the reset time has passed.
+			/// </summary>
+			public static void IsHavaAvailable()
+			{
+				DateTime dtEnd = DateTime.Now.AddMilliseconds(s_Form.GetHAVAResetTime());
+				bool bConnected = s_Form.IsHAVAConnected();
+				while (!bConnected && DateTime.Now < dtEnd)
+				{
+					Thread.Sleep(500);
+					bConnected = s_Form.IsHAVAConnected();
+				}
+				s_Form.HAVAConnectedStatus(bConnected);
+			}
+
+			public static void ThreadScanSSIDs()
+			{
+				s_Form.HAVAConnectedStatus(s_Form.IsSSIDAvailable());
+			}
+
+			/// <summary>
+			/// Runs the box's channel scan over its frequency table; the ChannelScanned events move
+			/// the progress bar. The tuner controls and the channel list are then refreshed on the
+			/// UI thread.
+			/// </summary>
+			public static void TuneChannels()
+			{
+				try
+				{
+					int iCountry = 0, iMedium = 0, iEntries = 0, iMinFreq = 0, iMaxFreq = 0;
+					uint uiStandard = 0;
+					if (s_Form.m_HAVASrvConfig.GetFreqTable2(ref iCountry, ref iMedium, ref uiStandard, ref iEntries, ref iMinFreq, ref iMaxFreq))
+						s_Form.m_HAVASrvConfig.Rescan((uint)iMinFreq, (uint)iMaxFreq);
+				}
+				catch (Exception ex)
+				{
+					s_Form.LogError(ex);
+				}
+				s_Form.Invoke(new MethodInvoker(ScanChannelsDone));
+			}
+
+			static void ScanChannelsDone()
+			{
+				s_Form.EnableTunerControls(s_Form.m_bAdvancedSettingsBuildGraph);
+				if (s_Form.m_bAdvancedSettingsBuildGraph)
+					s_Form.GetScannedChannels(ref s_Form.comboBoxAdvChannelList);
+				else
+					s_Form.GetScannedChannels(ref s_Form.comboBoxChannelList);
+			}
 		}
 
 		

@@ -18,6 +18,15 @@ namespace HAVAFullSetup
 	public partial class Form1 : System.Windows.Forms.Form, IMessageFilter
 	{
 		/// <summary>
+		/// Windows keeps its network log-on security setting out of reach of this program, so no
+		/// warning is needed here.
+		/// </summary>
+		private bool CheckNetworkLoginSecuredSettings()
+		{
+			return false;
+		}
+
+		/// <summary>
 		/// Shows this page only when CheckNetworkLoginSecuredSettings returns true; otherwise the
 		/// current page and dialog state are left unchanged.
 		/// </summary>

@@ -34,6 +34,14 @@ namespace HAVAFullSetup
         }
 
 
+        /// <summary>
+        /// Sends the image to the box; the result is what the firmware-update callers read.
+        /// </summary>
+        private void UpdateFirm(string strFirmwareImagePath, int iFileType)
+        {
+            m_bFirmwareUpdateResult = m_HAVASrvConfig.UpdateFirmware(strFirmwareImagePath, iFileType);
+        }
+
         private void FindHAVADevices()
         {
             try

@@ -1111,7 +1111,7 @@ namespace HAVAFullSetup
 
         string m_sWiFiCardName;
 
-        HAVAFullSetup.MelnoroErrorLog.MelnoroErorrLog m_ErrorLog;
+        JalleZa.MelnoroErrorLog.MelnoroErorrLog m_ErrorLog;
 
         /// <summary>
         /// Each worker runs a long network or device operation off the UI thread. Code on these
@@ -1183,7 +1183,17 @@ namespace HAVAFullSetup
         /// <summary>
         /// File name for the control resources, loaded apart from the main resource manager.
         /// </summary>
-        string m_strControlsResourceFileName;
+        string m_strBaseControlsResourceFileName = "SetupWizardControls";
+        static string m_strStringsResourceFileName = "SetupWizardStrings";
+        static string m_strResourcesFilePath = Application.StartupPath + "\\Resources";
+        System.Resources.ResourceManager ResourceReader;
+
+        static System.Threading.Mutex s_Mutex;
+        static System.Threading.Mutex s_ClientMutex;
+        static bool g_bSmoothingEnabled;
+        string m_strDeviceName;
+        int m_iDialogState;
+        bool m_bSupportIRConfig = true;
         #endregion Variables
 
         #endregion
