@@ -81,7 +81,7 @@ namespace HAVASrvConfigLib
     }
     
     /// <summary>
-    /// The named values are 0, 2, 4 and 6 only. An odd status value has no name here.
+    /// The named values are 0, 2, 4, 6 and 8 only. An odd status value has no name here.
     /// </summary>
     public enum __MIDL___MIDL_itf_HAVASrvConfig_0000_0004
     {
@@ -93,6 +93,16 @@ namespace HAVASrvConfigLib
         enmNIC_STATUS_WAIT_IP = 4,
         
         enmNIC_STATUS_LINKED = 6,
+        
+        hvc_nic_status_disabled = enmNIC_STATUS_DOWN,
+        
+        hvc_nic_status_disconnected = enmNIC_STATUS_UNPLUGED,
+        
+        hvc_nic_status_obtaining_ip = enmNIC_STATUS_WAIT_IP,
+        
+        hvc_nic_status_connected = enmNIC_STATUS_LINKED,
+        
+        hvc_nic_status_absent = 8,
     }
     
     public enum __MIDL___MIDL_itf_HAVASrvConfig_0000_0005
@@ -273,6 +283,8 @@ namespace HAVASrvConfigLib
     {
         
         enmHV_DRV_PARM_SESSION_LOCAL_STREAMING_MODE = 0,
+        
+        enmHAVA_DRIVER_ENABLE_TSHIFTER = 1,
     }
     
     public enum enmNIC_IDX
@@ -281,6 +293,30 @@ namespace HAVASrvConfigLib
         enmNIC_IDX_ETH = 1,
         
         enmNIC_IDX_WIFI = 2,
+        
+        enmLan = enmNIC_IDX_ETH,
+        
+        enmWlan = enmNIC_IDX_WIFI,
+        
+        enmNIC_IDX_WIRELESS = enmNIC_IDX_WIFI,
+    }
+    
+    public enum hvc_nic_mode
+    {
+        
+        hvc_nic_mode_valid = 0,
+        
+        hvc_nic_mode_softap = 1,
+    }
+    
+    public enum enumAnalogVideoStandard
+    {
+        
+        eHAVA_SetIAMAnalogVideoDecoderTVFormat_AnalogVideo_None = 0,
+        
+        eHAVA_SetIAMAnalogVideoDecoderTVFormat_AnalogVideo_NTSC_M = 0x1,
+        
+        eHAVA_SetIAMAnalogVideoDecoderTVFormat_PAL_B = 0x10,
     }
     
     /// <summary>

@@ -75,7 +75,7 @@ namespace HAVAFullSetup
 			m_sFullDeviceTypeDetails = new int[11] {0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10};
 			m_sAChanneles = new int[] {36, 40, 44, 48, 52, 56, 60, 64, 149, 153, 157, 161, 165};
 			m_sGChanneles = new int[] {1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11};
-			m_sDefaultCountries = new string[] {"United States", "Canada", "United Kingdom", "Germany"};
+			m_sDefaultCountries = new string[] {"United States", "Canada", "Mexico", "United Kingdom", "Germany", "France", "Japan", "Australia"};
 			m_strXMLALL = "*";
 
 			m_HAVAUser = "admin";

@@ -289,17 +289,17 @@ namespace HAVAFullSetup
         }
 
         //Show Message
-        private DialogResult ShowMessage(string strText, string strCaption, MnsnMessageBox.enmButtons enmButtons)
+        private DialogResult ShowMessage(string strText, string strCaption, MelnoroMessageBox.enmButtons enmButtons)
         {
-            MnsnMessageBox objMessageBox = new MnsnMessageBox();
+            MelnoroMessageBox objMessageBox = new MelnoroMessageBox();
             objMessageBox.Initialize(strText, strCaption, enmButtons);
             return objMessageBox.ShowDialog();
         }
 
         //Show Message
-        private DialogResult ShowMessage(string strText, string strCaption, MnsnMessageBox.enmButtons enmButtons, bool bLeftAlign)
+        private DialogResult ShowMessage(string strText, string strCaption, MelnoroMessageBox.enmButtons enmButtons, bool bLeftAlign)
         {
-            MnsnMessageBox objMessageBox = new MnsnMessageBox();
+            MelnoroMessageBox objMessageBox = new MelnoroMessageBox();
             objMessageBox.Initialize(strText, strCaption, enmButtons, bLeftAlign);
             return objMessageBox.ShowDialog();
         }

@@ -18,6 +18,7 @@ using DorviLor;
 using System.Timers;
 using DrvInstallCtrl;
 using HAVAFullSetup.MelnoroMessage;
+using MnsnMessageBox = HAVAFullSetup.MelnoroMessage.MelnoroMessageBox;
 namespace HAVAFullSetup
 {
 	#region Form1

@@ -3,6 +3,7 @@ using System;
 using System.Windows.Forms;
 using HAVASrvConfigLib;
 using RemViewCnfgLib;
+using HAVA_Config = HAVAConfigLib.HAVA_Config;
 using System.Text;
 using System.Management;
 
@@ -120,7 +121,7 @@ namespace HAVAFullSetup
                     }
                     
                 }
-                tag_hvc_apsetup hvc_Ethernetsetup = new tag_hvc_apsetup();
+                hvc_apsetup hvc_Ethernetsetup = new hvc_apsetup();
                 // The DHCP server details come from the AP setup call for the LAN index, which is
                 // separate from the NIC config call above.
                 if (m_HAVASrvConfig.GetAPConfig((int)(enmNIC_IDX.enmLan), ref hvc_Ethernetsetup))
@@ -314,7 +315,7 @@ namespace HAVAFullSetup
                         }
                     }
 
-                    tag_hvc_apsetup hvc_Wirelesssetup = new tag_hvc_apsetup();
+                    hvc_apsetup hvc_Wirelesssetup = new hvc_apsetup();
                     // An IP range is computed only in access point mode. In any other mode it is
                     // cleared. If GetAPConfig fails, the previous range is kept.
                     if (m_HAVASrvConfig.GetAPConfig((int)(enmNIC_IDX.enmWlan), ref hvc_Wirelesssetup)) //Get the configuration

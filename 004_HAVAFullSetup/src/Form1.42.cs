@@ -668,6 +668,33 @@ namespace HAVAFullSetup
 			}				
 		}
 
+		private void radioButtonAVComposite_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (m_Recorder != null)
+			{
+				if (radioButtonAVComposite.Checked)
+				{
+					ShowHideVideoWindow(false);
+
+					uint uiIndexSlot = System.Convert.ToUInt32(radioButtonAVComposite.AccessibleDescription);
+
+					m_Recorder.SetDeviceInput(MMDeviceInputType.MMDEVTYP_VideoCaptureInput, uiIndexSlot);
+					if (checkBoxMuteAudio.Checked == true)
+						m_Recorder.SetVolumeLevel(trackBarVolume.Minimum);
+					else
+						m_Recorder.SetVolumeLevel(m_iAudioVolume);
+
+					bool bstandardsupported = true;
+					bool bchanged = false;
+					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);
+					if (bchanged == true)
+						VideoTab();
+					else
+						ShowHideVideoWindow(true);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Tries the inputs in order composite, S-Video, tuner, component. It waits one second
 		/// after each switch for the presence event, blocking the calling thread, so a full miss

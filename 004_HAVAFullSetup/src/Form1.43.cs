@@ -477,6 +477,12 @@ namespace HAVAFullSetup
 			}
 		}
 
+        private void comboBoxAdvancedVideoIRCode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxAdvancedVideoIRCode.SelectedIndex != -1)
+                FillAdvancedCommands(comboBoxAdvancedVideoIRCode.Text);
+        }
+
         /// <summary>
         /// Clears and refills the command combo and both command lists for the given device.
         /// bCheckSupported is in/out: pass true to ask the service whether the device is supported,

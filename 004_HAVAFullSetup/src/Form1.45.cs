@@ -878,5 +878,66 @@ namespace HAVAFullSetup
 				LogError(exp);
 			}
 		}
+
+		private void buttonAdvancedVideoTest_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				m_bDeviceVerified = true;
+
+				if(comboBoxAdvancedVideoDeviceList.Text == this.m_strCustomIRTypeLearned)
+				{
+					if(this.comboBoxAdvancedVideoModel.Text == m_strCustomIRTypeLearned)
+					{
+						UInt32 deviceID = 20; //learned
+						UInt32 universeID = 0;
+
+						Int32 learnDevType = -1;
+						string strLearnIRCode = "";
+						string strDevModel = "";
+
+						if(m_HAVASrvConfig.GetLearnedDevice(20, 0, ref strLearnIRCode, ref strDevModel, ref learnDevType) == false)
+						{
+							m_HAVASrvConfig.GetLastIRError(ref m_lastIRError);
+							LogErrorTrace("GetLearnedDevice() failed!", "Last IR Error = " + Convert.ToString(m_lastIRError,16));
+							return; 
+						}
+						System.Collections.ArrayList iRCommandList = null;
+						int iraction = -1;
+						m_iSelectedDeviceType = (uint)learnDevType;
+						if(this.GetIRCommadArray(m_iSelectedDeviceType, ref iRCommandList))
+							iraction = iRCommandList.IndexOf(comboBoxAdvancedVideoButtons.Text);
+						if(iraction == -1) {return;}
+
+						if(!SendCommandToDevice(deviceID, universeID, (UInt32)m_iIRCommands[iraction]))
+						{
+						}
+					}
+				}
+				else
+				{
+					UInt32 deviceID = m_iSelectedDeviceType;
+					String tempStr = this.comboBoxAdvancedVideoIRCode.Text.Remove(0, 1);
+					UInt32 universeID = Convert.ToUInt32(tempStr);
+					
+					if(comboBoxAdvancedVideoButtons.SelectedIndex != -1)
+					{
+						System.Collections.ArrayList iRCommandList = null;
+						int iraction = -1;
+						if(this.GetIRCommadArray(m_iSelectedDeviceType, ref iRCommandList))
+							iraction = iRCommandList.IndexOf(comboBoxAdvancedVideoButtons.Text);
+						if(iraction == -1) {return;}
+						if(!SendCommandToDevice(deviceID, universeID, (UInt32)m_iIRCommands[iraction]))
+						{
+						}
+					}
+				}
+			}
+			catch(Exception exp)
+			{
+				LogTrace(exp.Message);
+				LogError(exp);
+			}
+		}
 	}
 }

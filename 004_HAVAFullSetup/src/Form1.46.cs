@@ -880,6 +880,7 @@ namespace HAVAFullSetup
 					if (g_bSmoothingEnabled)
 						Utils.StringUtils.FontSmoothing.EnableSmoothing(true);
 
+                    m_bCloseDialog = true;
                     Application.Exit();                    
                 }
             }

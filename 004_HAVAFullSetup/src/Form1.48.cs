@@ -632,7 +632,12 @@ namespace HAVAFullSetup
             this.AddCommandList(ref this.comboBoxCustomIRControlCommands, this.checkBoxShowAllIRButtons.Checked);
         }
 
-        private void checkBoxShowAllButtonsIRNormal_CheckedChanged(object sender, System.EventArgs e)
+        private void checkBoxAdvShowAllCommands_CheckedChanged(object sender, System.EventArgs e)
+        {
+            this.AddCommandList(ref this.comboBoxAdvancedVideoButtons, this.checkBoxAdvShowAllCommands.Checked);
+        }
+
+        private void checkBoxShowAllButtonsIRNormal_Click(object sender, System.EventArgs e)
         {
             this.comboBoxIRCommands.Items.Clear();
             if (checkBoxShowAllButtonsIRNormal.Checked == true)
@@ -699,8 +704,10 @@ namespace HAVAFullSetup
 
         private void Form1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Closing is always cancelled here; buttonExit_Click decides whether and how the form
-            // ends.
+            // Closing is cancelled unless the exit was confirmed; buttonExit_Click decides whether
+            // and how the form ends.
+            if (m_bCloseDialog)
+                return;
             e.Cancel = true;
 
             buttonExit_Click(sender, e);

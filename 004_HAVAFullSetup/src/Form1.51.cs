@@ -266,6 +266,59 @@ namespace HAVAFullSetup
 			}
 		}
 
+		private void comboBox2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if(comboBox2.SelectedIndex != -1)
+			{
+				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+				//clear all the data for new selections
+				comboBoxBrand.Items.Clear();
+				comboBoxModel.Items.Clear();
+				comboBoxIRCommands.Items.Clear();
+				comboBoxIRCode.Items.Clear();
+				m_strIRSupportedCommands.Clear();
+				m_strIRBasicCommands.Clear();
+				comboBoxIRCode.Sorted = true;
+
+				comboBoxIRCode.Enabled = true;
+				radioButtonSelectByCode.Enabled = true;
+				checkBoxShowAllButtonsIRNormal.Enabled = true;
+
+				if(comboBox2.Text == m_strCustomIRTypeNone)	//none in Custom
+				{
+				}
+				else if(comboBox2.Text == m_strCustomIRTypeLearned)
+				{
+					if(!radioButtonSelectbyModel.Checked)
+						radioButtonSelectbyModel.Checked = true;
+					comboBoxModel.Items.Add(m_strCustomIRTypeLearned);
+					radioButtonSelectByCode.Enabled = false;
+					comboBoxIRCode.Enabled = false;
+					if(comboBoxModel.Items.Count >0)
+						comboBoxModel.SelectedIndex=0;
+				}
+				else		//valid one item in device list for custom and for standard mode
+				{
+					if(comboBox2.Text != m_strCustomIRType)
+					{
+						m_strSelectedDeviceType = m_sAdvancedDeviceLTRTypeDetails[comboBox2.SelectedIndex-1];
+						m_iSelectedDeviceType = (uint)m_sAdvancedDeviceTypeDetails[comboBox2.SelectedIndex-1];
+					}
+					AddBrands2(comboBox2.Text, ref comboBoxBrand);			//no None in Standard/CUSTOM
+					if(m_bFillData)
+						comboBoxBrand.SelectedIndex = 0;
+					else
+					{
+						if(m_strHAVADeviceBrand!= "")
+							comboBoxBrand.Text = m_strHAVADeviceBrand;
+					}
+				}
+
+				this.Cursor = System.Windows.Forms.Cursors.Default;
+			}
+		}
+
 		private bool GetDeviceType(string strIRCode, ref uint iDeviceType)
 		{
 			
@@ -423,6 +476,49 @@ namespace HAVAFullSetup
 			}
 		}
 
+		private void radioButtonSelectbyModel_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButtonSelectbyModel.Checked)
+			{
+				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+				//clear all data for new selections
+				comboBoxModel.Items.Clear();
+				comboBoxIRCommands.Items.Clear();
+				comboBoxIRCode.Items.Clear();
+				m_strIRSupportedCommands.Clear();
+				m_strIRBasicCommands.Clear();
+
+				if(comboBox2.Text == m_strCustomIRTypeNone)	//none in Custom
+				{
+				}
+				else if(comboBox2.Text == m_strCustomIRType)		//all in Custom
+				{
+					m_strSelectedDeviceType = m_strXMLALL;
+					AddModels2(comboBoxBrand.Text, comboBox2.Text, ref comboBoxModel);			//no None in Standard/CUSTOM
+				}
+				else if(comboBox2.Text == m_strCustomIRTypeLearned)
+				{
+					radioButtonSelectByCode.Enabled = false;
+					if(!radioButtonSelectbyModel.Checked)
+						radioButtonSelectbyModel.Checked = true;
+
+				}
+				else	//valid one item in device list for custom and for standard mode
+				{
+					if(comboBox2.SelectedIndex != -1)
+					{
+						m_strSelectedDeviceType = m_sAdvancedDeviceLTRTypeDetails[comboBox2.SelectedIndex-1];
+						m_iSelectedDeviceType = (uint)m_sAdvancedDeviceTypeDetails[comboBox2.SelectedIndex-1];
+
+						AddModels2(comboBoxBrand.Text, comboBox2.Text, ref comboBoxModel);
+					}
+				}
+
+				this.Cursor = System.Windows.Forms.Cursors.Default;
+			}
+		}
+
 		private bool AddBinFiles(ref ComboBox comboBoxIRCode)
 		{
 
@@ -528,6 +624,62 @@ namespace HAVAFullSetup
 					// If the rebuilt code is not in the list, the first entry is selected instead.
 					if(comboBoxAdvancedVideoIRCode.Text!= strOut)
 						comboBoxAdvancedVideoIRCode.SelectedIndex=0;
+				}
+			}
+		}
+
+		private void radioButtonSelectByCode_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButtonSelectByCode.Checked)
+			{
+				//clear all data for new selections
+				comboBoxModel.Items.Clear();
+				comboBoxIRCommands.Items.Clear();
+				comboBoxIRCode.Items.Clear();
+				m_strIRSupportedCommands.Clear();
+				m_strIRBasicCommands.Clear();
+
+				m_strSelectedDeviceModel ="";
+
+				if(comboBox2.Text == m_strCustomIRTypeNone)	//none in Custom
+				{
+				}
+				else if(comboBox2.Text == m_strCustomIRType)		//all in Custom
+				{
+					m_strSelectedDeviceType = m_strXMLALL;
+					AddCodes2(comboBoxModel.Text, comboBoxBrand.Text, comboBox2.Text, ref comboBoxIRCode);
+
+					//show all the BIN files too 
+					if(comboBoxBrand.Text == m_strCustomIRType)
+						AddBinFiles(ref comboBoxIRCode);
+				}
+				else if(comboBox2.Text == m_strCustomIRTypeLearned)
+				{
+					//don't do anything
+				}
+				else	//valid one item in device list for custom and for standard mode
+				{
+					if(comboBox2.SelectedIndex != -1)
+					{
+						m_strSelectedDeviceType = m_sAdvancedDeviceLTRTypeDetails[comboBox2.SelectedIndex-1];
+						m_iSelectedDeviceType = (uint)m_sAdvancedDeviceTypeDetails[comboBox2.SelectedIndex-1];
+
+						AddCodes2(comboBoxModel.Text, comboBoxBrand.Text, comboBox2.Text, ref comboBoxIRCode);
+					}
+				}
+
+				if((comboBoxIRCode.SelectedIndex == -1)
+					&& comboBoxIRCode.Items.Count > 0)		//just fill the HAVA devices
+				{
+					string strOut = m_strSelectedDeviceType;
+					for(uint k = Math.Max(m_iSelectedDeviceId, 1u); k<1000; k = k*10)
+						strOut += "0";
+
+					strOut += m_iSelectedDeviceId;
+					comboBoxIRCode.Text = strOut;
+
+					if(comboBoxIRCode.Text!= strOut)
+						comboBoxIRCode.SelectedIndex=0;
 				}
 			}
 		}

@@ -354,6 +354,22 @@ namespace HAVAConfigLib
     [ComVisible(false)]
     public delegate void _IConfigureEvents_UpdateFirmwareStatusEventHandler([In] int iValueX, int iValueY);
 
+    public enum HAVAInput
+    {
+        enmInternalTuner = 0,
+        enmComposite = 1,
+        enmSVideo = 2,
+        enmComponent = 3
+    }
+
+    /// <summary>
+    /// The link ConfigureAPHAVA sets up; numbered as enmNIC_IDX's WIFI.
+    /// </summary>
+    public enum enmHAVACommunication
+    {
+        enmWifi = 2
+    }
+
     /// <summary>
     /// hvc_apsetup structure
     /// </summary>

@@ -364,7 +364,29 @@ namespace DorviLor {
     public enum MMDeviceInputType : int {
         MM_DEV_INPUT_VIDEO = 0,
         MM_DEV_INPUT_AUDIO = 1,
-        MM_DEV_INPUT_ALL = 2
+        MM_DEV_INPUT_ALL = 2,
+        MMDEVTYP_VideoCaptureInput = MM_DEV_INPUT_VIDEO,
+        MMINPUTTYPE_VIDEO = MM_DEV_INPUT_VIDEO,
+        MMDeviceInputType_Video = MM_DEV_INPUT_VIDEO
+    }
+
+    /// <summary>
+    /// The physical connector of an input (MMDeviceInputInfo.m_uiPhysicalType);
+    /// MMDevPhyConnectorType numbers the same connectors alike.
+    /// </summary>
+    public enum enumPhysicalType : int {
+        ePhysConn_VideoTuner = 1,
+        eCabletubInputs = 2,
+        ePhysConn_Video_SVideo = 3,
+        eRGB_InputsType = 4,
+        ePhysConn_Video_YRYBY = 5
+    }
+
+    public enum MMDevPhyConnectorType : int {
+        PHYSCONTYP_COMPOSITE = 2,
+        PHYSCONTYP_SVIDEO = 3,
+        PHYSCONTYP_RGB = 4,
+        PHYSCONTYP_COMPONENT = 5
     }
 
     public enum MMParamType : int {
@@ -385,7 +407,9 @@ namespace DorviLor {
         MMREC_NONE = 0,
         MMREC_LIVE = 1,
         MMREC_CPTR = 2,
-        MMREC_CPTRANDPREV = 3
+        MMREC_CPTRANDPREV = 3,
+        MMRECMODE_PREVIEW = 4,
+        MMREC_MODE_SETUP = 5
     }
 
     /// <summary>
@@ -427,7 +451,11 @@ namespace DorviLor {
 
     public enum MMTVMODE : int {
         MMTV_ANTENNA = 0,
-        MMTV_CABLE = 1
+        MMTV_CABLE = 1,
+        MMTVMODE_Antenna = MMTV_ANTENNA,
+        TVModeAntenna = MMTV_ANTENNA,
+        MMTVMODE_Cable = MMTV_CABLE,
+        TVModeCable = MMTV_CABLE
     }
 
     public enum MMVideoProcAmp : int {
@@ -448,7 +476,11 @@ namespace DorviLor {
     public enum RECMMSTATE : int {
         RECMM_RUN = 0,
         RECMM_STOP = 1,
-        RECMM_PAUSE = 2
+        RECMM_PAUSE = 2,
+        RECMMSTATE_OpenFinished = 3,
+        MMSTATE_RUNNING = RECMM_RUN,
+        RECSTATE_RUN = RECMM_RUN,
+        RECSTATE_PAUSE = RECMM_PAUSE
     }
 
     [StructLayout(LayoutKind.Sequential, Pack=4)]
