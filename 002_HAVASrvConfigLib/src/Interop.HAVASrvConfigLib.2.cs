@@ -304,9 +304,9 @@ namespace HAVASrvConfigLib
     public enum hvc_nic_mode
     {
         
-        hvc_nic_mode_valid = 0,
+        hvc_nic_mode_valid = 2,
         
-        hvc_nic_mode_softap = 1,
+        hvc_nic_mode_softap = 3,
     }
     
     public enum enumAnalogVideoStandard

@@ -62,10 +62,11 @@ namespace HAVAFullSetup
 			m_arriSSIDsNetworkType = new ArrayList();
 			m_arrstrHAVAWirelessDevices = new ArrayList();
 
-			// Key codes of the digits, enter and channel up/down, sorted for BinarySearch.
-			m_arrBasicPLCommands = new ArrayList(new uint[] {0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12});
-			m_arrBasicPKCommands = new ArrayList(new uint[] {0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12});
-			m_arrIRCodesFileName = new string[] {"IRCodesPK.key", "IRCodesPL.key"};
+			// Command ids for channel surfing (power, digits, enter, last, channel up and down),
+			// sorted for BinarySearch.
+			m_arrBasicPLCommands = new ArrayList(new uint[] {1, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23});
+			m_arrBasicPKCommands = new ArrayList(new uint[] {1, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23});
+			m_arrIRCodesFileName = new string[] {"IRCommandsPK.key", "IRCommandsPL.key"};
 
 			// Device types by number with their code letters: 1 cable, 2 others, 3 satellite,
 			// 4 DVR and 6 DVD; the full list holds every type number up to 10.

@@ -56,7 +56,7 @@ namespace HAVAFullSetup
                     tvCountryInfo.m_szCountryName = "";
                     tvCountryInfo.m_ulCountryCode = 0;
 
-                    recorder.CountryInfo(i, out tvCountryInfo);
+                    recorder.CountryInfo(i, ref tvCountryInfo);
 
                     m_strCountriesCode.Add(tvCountryInfo.m_szCountryName);
                     m_arrCountryCodes.Add(tvCountryInfo.m_ulCountryCode);
@@ -75,7 +75,7 @@ namespace HAVAFullSetup
 
 				// On failure the mapping text is cleared; iTunerInput stays whatever the out call
 				// left it, and only -1 skips the mapping block below.
-				if( !config.GetTunerMap(out iTunerInput))        
+				if( !config.GetTunerMap(ref iTunerInput))        
                     m_strTVTunerMapping = "";
 
 
@@ -83,7 +83,7 @@ namespace HAVAFullSetup
 				String sCurrentConnection  = "";
 				uint uiDevId=0;
 
-				recorder.GetDeviceInput( DorviLor.MMDeviceInputType.MMDeviceInputType_Video, out uiDevId);
+				recorder.GetDeviceInput( DorviLor.MMDeviceInputType.MMDeviceInputType_Video, ref uiDevId);
                 
 				uint devCount = recorder.DeviceInputCount( DorviLor.MMDeviceInputType.MMDeviceInputType_Video);
 				
@@ -91,7 +91,7 @@ namespace HAVAFullSetup
                 for (uint i = 0; i < devCount; i++)
 				{
 					DorviLor.MMDeviceInputInfo videoInputInfo = new DorviLor.MMDeviceInputInfo();
-					recorder.DeviceInputGetInfo (DorviLor.MMDeviceInputType.MMDeviceInputType_Video, i, out videoInputInfo);
+					recorder.DeviceInputGetInfo (DorviLor.MMDeviceInputType.MMDeviceInputType_Video, i, ref videoInputInfo);
 
 					// Without a tuner the coaxial RF input is hidden from the list and from the
 					// current-connection choice.
@@ -205,7 +205,7 @@ namespace HAVAFullSetup
 
 				bool bCableConnected=false;
 
-				if( !GetTunerMode (ref config, ref bCableConnected, ref iChannel, out lCountryCode ))
+				if( !GetTunerMode (ref config, ref bCableConnected, ref iChannel, ref lCountryCode ))
 					LogErrorTrace( "GetTunerMode failed" );
 
 		        string strCountryName="";
@@ -234,7 +234,7 @@ namespace HAVAFullSetup
                 for (uint i = 0; i < analogStdCount; i++)
                 {
                     DorviLor.MMVideoStandardInfo analogStdInfo = new DorviLor.MMVideoStandardInfo();
-                    recorder.VideoStandardGetInfo(i, out analogStdInfo);
+                    recorder.VideoStandardGetInfo(i, ref analogStdInfo);
 
                     m_arrWDMStandardCodes.Add(analogStdInfo.m_lVideoStd);
                     m_arrWDMStandardCodeNames.Add(analogStdInfo.m_szVideoStdName);
@@ -275,7 +275,7 @@ namespace HAVAFullSetup
 				if( this.m_bTunnerAvailable )
 				{
 					int iTunerItfChannel=0;
-					if ( GetCurrentSelectedChannel (ref config, out iTunerItfChannel) )
+					if ( GetCurrentSelectedChannel (ref config, ref iTunerItfChannel) )
 						this.m_strTVTunerChannel = iTunerItfChannel.ToString();
 				} else
 					this.m_strTVTunerChannel = "N/A";
@@ -287,7 +287,7 @@ namespace HAVAFullSetup
 
 				// The remote device is looked up for the input chosen above; m_iHAVASelectedInput
 				// keeps its earlier value if no mapping matched.
-				if( config.GetDeviceInfo2( (int)m_iHAVASelectedInput, out deviceInfo, out iDeviceType, out iDeviceId, true ))
+				if( config.GetDeviceInfo2( (int)m_iHAVASelectedInput, ref deviceInfo, ref iDeviceType, ref iDeviceId, true ))
 				{
 					m_stHAVADeviceCode = iDeviceId.ToString();
 
@@ -469,7 +469,7 @@ namespace HAVAFullSetup
 				SetFixedHavaClientIPAddress();
 
 				LogTrace("Connecting to HAVA access point",m_ConfigureHAVADevice.HAVAName);
-				if(!RenewIPAddress(false,out bWiFiConnected)) return false;
+				if(!RenewIPAddress(false,ref bWiFiConnected)) return false;
 
 				LogTrace("SetInfrastructureMode");
 				if(!m_HAVAConfig.SetInfrastructureMode(m_sWiFiCardName, true))
@@ -488,7 +488,7 @@ namespace HAVAFullSetup
 					{
 						m_HAVAConfigurationStages=HAVAConfigurationStages.enmObtainingIPAddress;
 
-						if(!RenewIPAddress (true, out bWiFiConnected )) return false;
+						if(!RenewIPAddress (true, ref bWiFiConnected )) return false;
 
 						if(!ValidateConnection(true)) return false;
 
@@ -787,7 +787,7 @@ namespace HAVAFullSetup
 					m_HAVAConfigurationStages=HAVAConfigurationStages.enmConnectingToHomeNetwork;
 
 					bWiFiConnected=false;
-					if(!RenewIPAddress(false,out bWiFiConnected))
+					if(!RenewIPAddress(false,ref bWiFiConnected))
 						return false;
             
 
@@ -828,13 +828,13 @@ namespace HAVAFullSetup
 						{
 
 							bWiFiConnected=false;
-							if (!ForceRenewIPAddress(out bWiFiConnected))
+							if (!ForceRenewIPAddress(ref bWiFiConnected))
 							{
 								LogTrace("SetWiFiSettingsToHAVA: ForceRenewIPAddress FAILED")
 									;
 								if (!ConnectToAccessPoint(strHomeSsid))
 									return false;
-								if (!ForceRenewIPAddress(out bWiFiConnected))
+								if (!ForceRenewIPAddress(ref bWiFiConnected))
 								{
 									LogTrace("SetWiFiSettingsToHAVA: ForceRenewIPAddress FAILED twice");
 									return false;

@@ -82,7 +82,7 @@ namespace HAVAFullSetup
                 object objInt = null;
                 // The object found here is the interface that the IR, user and tuner setup calls
                 // below act on.
-                m_Recorder.FindInterface(m_strDeviceName, ref objInt);
+                m_Recorder.FindInterface(m_strDeviceName, out objInt);
 
                 if (m_HAVASrvConfig.InitIRInterface(objInt) == false)
                     LogError("InitIRInterface Failed");
@@ -546,7 +546,7 @@ namespace HAVAFullSetup
 
 
                 uint uiStdCount = 0;
-                m_Recorder.VideoStandardCount(ref uiStdCount);
+                m_Recorder.VideoStandardCount(out uiStdCount);
 
                 for (uint uiStdIndex = 0; uiStdIndex < uiStdCount; uiStdIndex++)
                 {

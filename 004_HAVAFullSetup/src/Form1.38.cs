@@ -1162,7 +1162,7 @@ namespace HAVAFullSetup
 				// accepted, and the file type is set to 0.
 				if (strFilePath.Length == 0)
 				{
- 					DialogResult dlgResult = ShowMessage(ResourceReader.GetString("str_364"), ResourceReader.GetString("str_inperr"), MnsnMessageBox.enmButtons.enmOK);
+ 					DialogResult dlgResult = ShowMessage(ResourceReader.GetString("str_364"), ResourceReader.GetString("str_inperr"), MelnoroMessage.MelnoroMessageBox.enmButtons.enmOK);
  					return false;
 				}
 

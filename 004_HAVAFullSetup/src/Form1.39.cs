@@ -80,9 +80,9 @@ namespace HAVAFullSetup
                 // The Wi-Fi card name is looked up only once and cached in m_sWiFiCardName. Later
                 // calls reuse it.
                 if (null == m_sWiFiCardName)
-                    bIsWiFiCardFound = IsWiFiCardAvailable(out m_sWiFiCardName, false);
+                    bIsWiFiCardFound = IsWiFiCardAvailable(ref m_sWiFiCardName, false);
 
-                m_HAVAConfig.IsAdapterConnected(m_sWiFiCardName, out bWifiConnected);
+                m_HAVAConfig.IsAdapterConnected(m_sWiFiCardName, ref bWifiConnected);
                 // This records whether Wi-Fi was connected before the wizard switched networks.
                 m_bWiFiConnectedInitially = bWifiConnected;    // remember the initial state
                 bool bAlreadyConnectedtoHava = false;
@@ -111,7 +111,7 @@ namespace HAVAFullSetup
                     LogTrace("Release IP Address");
                     // If the address renewal fails, the method returns with the failure location
                     // set above.
-                    m_bConnectingToHAVA = RenewIPAddress(false, out bStatus);
+                    m_bConnectingToHAVA = RenewIPAddress(false, ref bStatus);
                     if (!m_bConnectingToHAVA)
                     {
                         return;
@@ -144,7 +144,7 @@ namespace HAVAFullSetup
 
                     // m_iIndexHAVA is equal to 0 because discovery information is not taken yet
                     // but we considered the password is configured for the Camera #1 
-                    if (IsPasswordConfigured(0, out bIsPasswordRequired))
+                    if (IsPasswordConfigured(0, ref bIsPasswordRequired))
                     {
                         if (bIsPasswordRequired)
                         {
@@ -176,7 +176,7 @@ namespace HAVAFullSetup
 
                         // Check the password again for the device
                         bIsPasswordRequired = false;
-                        if (IsPasswordConfigured(0, out bIsPasswordRequired))
+                        if (IsPasswordConfigured(0, ref bIsPasswordRequired))
                         {
                             if (bIsPasswordRequired)
                             {
@@ -834,7 +834,7 @@ namespace HAVAFullSetup
                 string WiFiCardName = null;
                 // The scan goes ahead even without a Wi-Fi card, with a null card name. Only the
                 // log records the failure.
-                if (!IsWiFiCardAvailable(out WiFiCardName, true))
+                if (!IsWiFiCardAvailable(ref WiFiCardName, true))
                     LogTrace("IsWiFiCardAvailable FAILED");
 
                 LogTrace("WiFi Card Name", WiFiCardName);
@@ -938,7 +938,7 @@ namespace HAVAFullSetup
 
                                     // If IsConfigured itself fails, the device is counted neither
                                     // as configured nor as non-configured.
-                                    if (IsConfigured(out bConfigured))
+                                    if (IsConfigured(ref bConfigured))
                                     {
                                         if (bConfigured)
                                         {

@@ -527,7 +527,7 @@ namespace HAVAFullSetup
 
 					bool bstandardsupported = true;
 					bool bchanged = false;
-					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);					
+					IsVideoStandardDifferent(false, ref bchanged, ref bstandardsupported);					
 					if (bchanged == true)
 						VideoTab();
 					else
@@ -579,7 +579,7 @@ namespace HAVAFullSetup
 
 					bool bstandardsupported = true;
 					bool bchanged = false;
-					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);					
+					IsVideoStandardDifferent(false, ref bchanged, ref bstandardsupported);					
 					if (bchanged == true)
 						VideoTab();
 					else
@@ -629,7 +629,7 @@ namespace HAVAFullSetup
 
 					bool bstandardsupported = true;
 					bool bchanged = false;
-					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);					
+					IsVideoStandardDifferent(false, ref bchanged, ref bstandardsupported);					
 					if (bchanged == true)
 						VideoTab();
 					else
@@ -658,7 +658,7 @@ namespace HAVAFullSetup
 
 					bool bstandardsupported = true;
 					bool bchanged = false;
-					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);					
+					IsVideoStandardDifferent(false, ref bchanged, ref bstandardsupported);					
 					if (bchanged == true)
 						VideoTab();
 					else
@@ -686,7 +686,7 @@ namespace HAVAFullSetup
 
 					bool bstandardsupported = true;
 					bool bchanged = false;
-					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);
+					IsVideoStandardDifferent(false, ref bchanged, ref bstandardsupported);
 					if (bchanged == true)
 						VideoTab();
 					else
@@ -1021,7 +1021,7 @@ namespace HAVAFullSetup
 					m_bFillData = false;
 					// These controls keep their earlier values if no saved device details are
 					// found.
-					if (GetCurrentSelectedIRDeviceDetails((int)m_iHAVASelectedInput, out hava_179reg_devicedetails,out bFillDataTemp))
+					if (GetCurrentSelectedIRDeviceDetails((int)m_iHAVASelectedInput, ref hava_179reg_devicedetails,ref bFillDataTemp))
 					{
 						//Enter follows
 						if (hava_179reg_devicedetails.enter == 0)
@@ -1083,7 +1083,7 @@ namespace HAVAFullSetup
 					// branch above did.
 					m_bFillData = true;
 
-					IsVideoStandardDifferent(false, out bchanged, out bstandardsupported);					
+					IsVideoStandardDifferent(false, ref bchanged, ref bstandardsupported);					
 					if (bchanged == true)
 					{
 						UninitializeTabSettings(true);

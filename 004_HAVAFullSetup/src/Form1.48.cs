@@ -250,7 +250,7 @@ namespace HAVAFullSetup
                 // The read fills DeviceInfo with the box's current values for the selected input,
                 // so the fields not overwritten below are written back unchanged by
                 // SetDeviceInfo2.
-                if (this.m_HAVASrvConfig.GetDeviceInfo2((int)this.m_iHAVASelectedInput, out DeviceInfo, out deviceType, out deviceSet, true) == true)
+                if (this.m_HAVASrvConfig.GetDeviceInfo2((int)this.m_iHAVASelectedInput, ref DeviceInfo, ref deviceType, ref deviceSet, true) == true)
                 {
                     // With bUpdateDeviceonly set, the Enter, digit-count and IR speed settings are
                     // left as read from the box; only input, brand, model and rc_tag change.
@@ -456,7 +456,7 @@ namespace HAVAFullSetup
                                     }
 
                                     // Call IRDownLoadDevice
-                                    if (m_HAVASrvConfig.IRDownLoadDevice((UInt32)iCenteroDeviceType, (UInt32)iSet, ref strFilePath, out iUploadResult) == false)
+                                    if (m_HAVASrvConfig.IRDownLoadDevice((UInt32)iCenteroDeviceType, (UInt32)iSet, ref strFilePath, ref iUploadResult) == false)
                                     {
                                         DialogResult Result = this.ShowMessage(ResourceReader.GetString("str_546"), ResourceReader.GetString("str_547"), MelnoroMessage.MelnoroMessageBox.enmButtons.enmOK);
                                         LogError("IRDownLoadDevice failed");
@@ -565,7 +565,7 @@ namespace HAVAFullSetup
                     }
                     
                     // Call IRDownLoadDevice
-                    if (m_HAVASrvConfig.IRDownLoadDevice(iDeviceType, iDeviceSet, ref strFilePath, out iUploadResult) == false)
+                    if (m_HAVASrvConfig.IRDownLoadDevice(iDeviceType, iDeviceSet, ref strFilePath, ref iUploadResult) == false)
                     {
                         DialogResult Result = this.ShowMessage(ResourceReader.GetString("str_467"), ResourceReader.GetString("str_err"), MelnoroMessage.MelnoroMessageBox.enmButtons.enmOK);
                         this.LogError("IRDownLoadDevice failed");
@@ -931,7 +931,7 @@ namespace HAVAFullSetup
                             UInt32 HAVADeviceSet = 0;
 
                             if (this.m_HAVASrvConfig.GetDeviceInfo2((int)this.m_iHAVASelectedInput,
-                                    out HAVADeviceInfo, out HAVADeviceType, out HAVADeviceSet, false) == true)
+                                    ref HAVADeviceInfo, ref HAVADeviceType, ref HAVADeviceSet, false) == true)
                             {
                                 // The device type and set read back from the box are replaced with
                                 // the code the user entered before writing back.

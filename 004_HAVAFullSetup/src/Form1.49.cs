@@ -28,7 +28,7 @@ namespace HAVAFullSetup
 				{					
 					ShowMessage( ResourceReader.GetString("str_469"),
 						ResourceReader.GetString("str_inperr"), 
-						MnsnMessageBox.enmButtons.enmOK );															
+						MelnoroMessage.MelnoroMessageBox.enmButtons.enmOK );															
 					textBoxremoteFriendlyName.Focus();
 					return false;						
 				}			
@@ -53,7 +53,7 @@ namespace HAVAFullSetup
 				{
 					DialogResult result = ShowMessage( ResourceReader.GetString("str_470"),
 						ResourceReader.GetString("str_err"), 
-						MnsnMessageBox.enmButtons.enmOK );
+						MelnoroMessage.MelnoroMessageBox.enmButtons.enmOK );
 					textBoxremoteFriendlyName.Focus();
 					LogError("SetInfo Failed");
 					return false;
@@ -862,7 +862,7 @@ namespace HAVAFullSetup
 					ComboFill.Items.Clear();
 					m_arrWDMStandardCodes.Clear();
 					uint uiStdCount		=	0;
-					m_Recorder.VideoStandardCount( ref uiStdCount );
+					m_Recorder.VideoStandardCount( out uiStdCount );
 					for( uint iIndex = 0; iIndex < uiStdCount; iIndex++ )
 					{
 						info			=	new DorviLor.MMVideoStandardInfo();

@@ -47,23 +47,22 @@ namespace HAVAFullSetup.MelnoroMessage {
 			labelMessage.TextAlign = bLeftAlign ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter;
 			switch(enmBtns) {
 				case enmButtons.enmOK:
-					AddButton("btnOk", DialogResult.OK);
+					AddButton(resources.GetString("btnOk.Text"), DialogResult.OK);
 					break;
 				case enmButtons.enmYesNO:
-					AddButton("btnNo", DialogResult.No);
-					AddButton("btnYes", DialogResult.Yes);
+					AddButton(resources.GetString("btnNo.Text"), DialogResult.No);
+					AddButton(resources.GetString("btnYes.Text"), DialogResult.Yes);
 					break;
 				case enmButtons.enmOKCancel:
-					AddButton("btnCancel", DialogResult.Cancel);
-					AddButton("btnOk", DialogResult.OK);
+					AddButton(resources.GetString("btnCancel.Text"), DialogResult.Cancel);
+					AddButton(resources.GetString("btnOk.Text"), DialogResult.OK);
 					break;
 			}
 		}
 
-		private void AddButton(string strName, DialogResult result) {
+		private void AddButton(string strText, DialogResult result) {
 			Button button = new Button();
-			button.Name = strName;
-			button.Text = resources.GetString(strName + ".Text");
+			button.Text = strText;
 			button.DialogResult = result;
 			panelButtons.Controls.Add(button);
 		}
