@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Resources;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using HAVAFullSetup.Encrypt;
@@ -9,6 +8,7 @@ using Xunit;
 
 namespace HAVAFullSetup.Tests
 {
+    [Collection("Program")]
     public class MissingTypesTests
     {
         [Fact]
@@ -32,43 +32,28 @@ namespace HAVAFullSetup.Tests
             Directory.Delete(dir, true);
         }
 
-        static DialogResult Answer(MelnoroMessageBox.enmButtons buttons, string button)
+        static DialogResult Answer(MelnoroMessageBox.enmButtons buttons, DialogResult click)
         {
             using (MelnoroMessageBox box = new MelnoroMessageBox())
             {
                 box.Initialize("text", "caption", buttons);
-                box.Shown += delegate { ((Button)box.Controls.Find(button, true)[0]).PerformClick(); };
+                box.Shown += delegate
+                {
+                    foreach (Control control in box.Controls[1].Controls)
+                        if (((Button)control).DialogResult == click)
+                            ((Button)control).PerformClick();
+                };
                 return box.ShowDialog();
             }
         }
 
-        /// <summary>
-        /// The box reads its button texts from StartupPath\Resources (here the test host's
-        /// folder); the file is written for the test and removed after.
-        /// </summary>
         [Fact]
         public void MessageBoxButtonsReturnTheirResults()
         {
-            string dir = Path.Combine(Application.StartupPath, "Resources");
-            string file = Path.Combine(dir, "SetupWizardMessageControls.resources");
-            bool bDirCreated = !Directory.Exists(dir), bFileCreated = !File.Exists(file);
-            Directory.CreateDirectory(dir);
-            if (bFileCreated)
-                using (ResourceWriter writer = new ResourceWriter(file))
-                    foreach (string key in new[] { "btnOk.Text", "btnYes.Text", "btnNo.Text", "btnCancel.Text" })
-                        writer.AddResource(key, key);
-            try
-            {
-                Assert.Equal(DialogResult.Yes, Answer(MelnoroMessageBox.enmButtons.enmYesNO, "btnYes"));
-                Assert.Equal(DialogResult.No, Answer(MelnoroMessageBox.enmButtons.enmYesNO, "btnNo"));
-                Assert.Equal(DialogResult.OK, Answer(MelnoroMessageBox.enmButtons.enmOKCancel, "btnOk"));
-                Assert.Equal(DialogResult.Cancel, Answer(MelnoroMessageBox.enmButtons.enmOKCancel, "btnCancel"));
-            }
-            finally
-            {
-                if (bFileCreated) File.Delete(file);
-                if (bDirCreated) Directory.Delete(dir);
-            }
+            Assert.Equal(DialogResult.Yes, Answer(MelnoroMessageBox.enmButtons.enmYesNO, DialogResult.Yes));
+            Assert.Equal(DialogResult.No, Answer(MelnoroMessageBox.enmButtons.enmYesNO, DialogResult.No));
+            Assert.Equal(DialogResult.OK, Answer(MelnoroMessageBox.enmButtons.enmOKCancel, DialogResult.OK));
+            Assert.Equal(DialogResult.Cancel, Answer(MelnoroMessageBox.enmButtons.enmOKCancel, DialogResult.Cancel));
         }
     }
 }

@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using HAVAFullSetup.MelnoroMessage;
+using Xunit;
+
+namespace HAVAFullSetup.Tests
+{
+    /// <summary>
+    /// Puts the program's files where Form1 looks for them (Application.StartupPath is the test
+    /// host's folder here, not the test output), imports the registry settings as the README's
+    /// start step does, and removes the copies at the end.
+    /// </summary>
+    public class ProgramFiles : IDisposable
+    {
+        readonly List<string> m_Written = new List<string>();
+
+        public ProgramFiles()
+        {
+            string from = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string name = file.Substring(from.Length).TrimStart('/');
+                if (!(name.StartsWith("Resources/SetupWizard") || name.StartsWith("IR") || name.EndsWith(".bin")))
+                    continue;
+                string to = Path.Combine(Application.StartupPath, name);
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                File.Copy(file, to, true);
+                m_Written.Add(to);
+            }
+            string root = Path.GetFullPath(Path.Combine(from, "../../../../.."));
+            Process.Start("python3", root + "/004_HAVAFullSetup/Settings/import_settings.py " + root + "/004_HAVAFullSetup/Settings/HAVA.reg").WaitForExit();
+        }
+
+        public void Dispose()
+        {
+            foreach (string file in m_Written)
+                File.Delete(file);
+            foreach (string file in Directory.GetFiles(Application.StartupPath, "*.Log"))
+                File.Delete(file);
+            foreach (string file in Directory.GetFiles(Application.StartupPath, "HAVAConfig.*"))
+                File.Delete(file);
+        }
+    }
+
+    [CollectionDefinition("Program")]
+    public class ProgramCollection : ICollectionFixture<ProgramFiles> { }
+
+    /// <summary>
+    /// Form1 made and shown as Main makes it, on a fresh simulated box, with helpers to click its
+    /// buttons, read its controls and answer its message boxes.
+    /// </summary>
+    public class Wizard : IDisposable
+    {
+        public readonly Form1 Form;
+        public readonly List<string> Messages = new List<string>();
+        DialogResult m_Answer = DialogResult.None;
+        System.Windows.Forms.Timer m_Timer = new System.Windows.Forms.Timer();
+
+        public Wizard()
+        {
+            HAVAStubs.SimulatedBox.Reset();
+            Form = new Form1();
+            m_Timer.Interval = 50;
+            m_Timer.Tick += delegate { AnswerBoxes(); };
+            m_Timer.Start();
+            Form.Show();
+            Pump(300);
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)Field(name).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            Field(name).SetValue(Form, value);
+        }
+
+        static FieldInfo Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            return typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
+        public string Title { get { return Get<Label>("labelTitle").Text; } }
+
+        /// <summary>Clicks as a user does: only an enabled button on a shown page reacts.</summary>
+        public void Click(string button)
+        {
+            Button b = Get<Button>(button);
+            Assert.True(b.Enabled && b.Visible, button + " is not clickable");
+            b.PerformClick();
+            Pump(200);
+        }
+
+        /// <summary>The button that message boxes opened from now on are closed with.</summary>
+        public void Answer(DialogResult result)
+        {
+            m_Answer = result;
+        }
+
+        void AnswerBoxes()
+        {
+            foreach (Form open in new List<Form>(OpenForms()))
+            {
+                MelnoroMessageBox box = open as MelnoroMessageBox;
+                if (box == null || !box.Visible || m_Answer == DialogResult.None)
+                    continue;
+                foreach (Control control in box.Controls)
+                    if (control is Label)
+                        Messages.Add(control.Text);
+                foreach (Button button in Buttons(box))
+                    if (button.DialogResult == m_Answer)
+                    {
+                        button.PerformClick();
+                        return;
+                    }
+            }
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms)
+                yield return form;
+        }
+
+        static IEnumerable<Button> Buttons(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is Button)
+                    yield return (Button)control;
+                foreach (Button inner in Buttons(control))
+                    yield return inner;
+            }
+        }
+
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            } while (DateTime.Now < end);
+        }
+
+        /// <summary>Pumps messages until the condition holds (worker threads report through them).</summary>
+        public bool WaitFor(Func<bool> condition, int ms = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Pump(50);
+            }
+            return true;
+        }
+
+        public void Dispose()
+        {
+            m_Timer.Stop();
+            if (!Form.IsDisposed)
+            {
+                Set("m_bCloseDialog", true);
+                Form.Close();
+                Form.Dispose();
+            }
+            Pump(50);
+        }
+    }
+}
