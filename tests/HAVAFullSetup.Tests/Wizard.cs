@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using HAVAFullSetup.MelnoroMessage;
@@ -12,13 +13,12 @@ namespace HAVAFullSetup.Tests
 {
     /// <summary>
     /// Puts the program's files where Form1 looks for them (Application.StartupPath is the test
-    /// host's folder here, not the test output), imports the registry settings as the README's
-    /// start step does, and removes the copies at the end.
+    /// host's folder here, not the test output) and imports the registry settings as the README's
+    /// start step does. The copies stay there, so that test runs side by side do not remove each
+    /// other's files.
     /// </summary>
-    public class ProgramFiles : IDisposable
+    public class ProgramFiles
     {
-        readonly List<string> m_Written = new List<string>();
-
         public ProgramFiles()
         {
             string from = AppDomain.CurrentDomain.BaseDirectory;
@@ -30,20 +30,14 @@ namespace HAVAFullSetup.Tests
                 string to = Path.Combine(Application.StartupPath, name);
                 Directory.CreateDirectory(Path.GetDirectoryName(to));
                 File.Copy(file, to, true);
-                m_Written.Add(to);
             }
-            string root = Path.GetFullPath(Path.Combine(from, "../../../../.."));
-            Process.Start("python3", root + "/004_HAVAFullSetup/Settings/import_settings.py " + root + "/004_HAVAFullSetup/Settings/HAVA.reg").WaitForExit();
+            string settings = Path.Combine(SourceFolder(), "../../004_HAVAFullSetup/Settings/");
+            Process.Start("python3", settings + "import_settings.py " + settings + "HAVA.reg").WaitForExit();
         }
 
-        public void Dispose()
+        static string SourceFolder([CallerFilePath] string path = "")
         {
-            foreach (string file in m_Written)
-                File.Delete(file);
-            foreach (string file in Directory.GetFiles(Application.StartupPath, "*.Log"))
-                File.Delete(file);
-            foreach (string file in Directory.GetFiles(Application.StartupPath, "HAVAConfig.*"))
-                File.Delete(file);
+            return Path.GetDirectoryName(path);
         }
     }
 
