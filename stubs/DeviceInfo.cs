@@ -1,7 +1,7 @@
 // Stand-in for HAVAFullSetup.DeviceInfo.DeviceInfo, the PC's list of installed devices and
 // their driver versions (Windows SetupAPI, not available here). The list is the simulated box's
-// drivers: the names in the box stand-in's setting "Drivers" (comma separated), in every setup
-// class; a driver's version is its setting "DriverVersion".
+// drivers: HAVAStubs.SimulatedBox.Drivers (from its setting "Drivers"), in every setup class; a
+// driver's version is its setting "DriverVersion".
 using System;
 using System.Text;
 using Microsoft.Win32;
@@ -12,8 +12,8 @@ namespace HAVAFullSetup.DeviceInfo
     {
         static string[] Devices()
         {
-            string strDrivers = HAVAStubs.SimulatedBox.Setting("Drivers") ?? "";
-            return strDrivers.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            lock (HAVAStubs.SimulatedBox.Sync)
+                return HAVAStubs.SimulatedBox.Drivers.ToArray();
         }
 
         /// <summary>0 and the device's name in <paramref name="name"/>, -2 past the last device, -1 on error.</summary>

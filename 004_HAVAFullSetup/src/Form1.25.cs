@@ -166,6 +166,7 @@ namespace HAVAFullSetup
 			m_strPassWordTip = ResourceReader.GetString("str_491");
 			m_strDeviceNotFound = ResourceReader.GetString("str_539");
 			m_strFirmwareUpdateFailed = ResourceReader.GetString("str_548");
+			m_strHAVASetupVersion = GetType().Assembly.GetName().Version.ToString();
 			m_strInvalidWPAKeyMessage = ResourceReader.GetString("str_577");
 			linkLabelMSXML6Download.Text = ResourceReader.GetString("str_here");
 			linkLabelWLANAPIDownload.Text = ResourceReader.GetString("str_here");

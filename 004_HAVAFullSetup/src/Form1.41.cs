@@ -241,7 +241,6 @@ namespace HAVAFullSetup
 				m_thdCheckVersion.IsBackground = true;
 				m_thdCheckVersion.Start();
 				timerCheckHAVA.Start();
-				IsNewVersionAvailable();
 			}
 			catch(Exception ex)
 			{

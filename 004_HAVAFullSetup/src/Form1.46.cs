@@ -662,7 +662,7 @@ namespace HAVAFullSetup
                 switch (m_Setuplocation)
                 {
                     case SetupLocation.enmCheckingForSoftwareUpdates:
-                        timerCheckHAVA.Stop();
+                        timerCheckVersion.Stop();
                         if (m_thdCheckVersion != null)
                         {
                             if (m_thdCheckVersion.IsAlive)
