@@ -296,7 +296,7 @@ namespace HAVAFullSetup
         private uint m_iSelectedDeviceType;
         private uint m_iSelectedDeviceId;
 
-        private string m_strSelectedDeviceModel;
+        private string m_strSelectedDeviceModel = "";
 
         private bool m_bSelectByModel;
 
@@ -842,7 +842,7 @@ namespace HAVAFullSetup
         string m_strHAVAVideoStandard;
         string m_strHAVACountry;
         string m_strHAVADeviceType;
-        string m_strHAVADeviceBrand;
+        string m_strHAVADeviceBrand = "";
         string m_strHAVAInputChannel;
         uint m_iHAVASelectedInput;
         string m_stHAVADeviceCode;
