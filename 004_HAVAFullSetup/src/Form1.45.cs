@@ -761,6 +761,7 @@ namespace HAVAFullSetup
                         // Font smoothing is turned back on only if g_bSmoothingEnabled is set.
                         if(g_bSmoothingEnabled)
                             FontSmoothing.EnableSmoothing(true);
+			m_bCloseDialog = true;
 			System.Windows.Forms.Application.Exit();
 		}
 		#endregion

@@ -434,7 +434,7 @@ namespace HAVAFullSetup
                             // not.
                             AddSupportedCommands(uiCType, Convert.ToUInt32(iSet), ref this.comboBoxCustomIRControlCommands, ref isNewCode);
 
-                            if (isNewCode == true)
+                            if (isNewCode == false)
                             {
                                 string strLearningType = "";
                                 GetIRTypeString(ref strLearningType);
@@ -577,11 +577,11 @@ namespace HAVAFullSetup
                 }
                 else
                 {
-                    // The missing-file message is shown only when the IR Blaster tab is active;
-                    // from other tabs the method returns false silently.
+                    // The missing-file message is shown when the IR Blaster tab or the wizard's IR
+                    // device page is active; from other tabs the method returns false silently.
                     TabPage tpSelectedtab = this.tabControlAdvancedVideoSettings.SelectedTab;
 
-                    if (tpSelectedtab.Equals(this.tabPageAdvancedVideoIRBlaster))
+                    if (tpSelectedtab.Equals(this.tabPageAdvancedVideoIRBlaster) || m_Setuplocation == SetupLocation.enmDeviceDetails)
                     {
                         DisplayErrorMessage(m_strDeviceNotFound);
                         LogError(m_strDeviceNotFound);
@@ -909,7 +909,7 @@ namespace HAVAFullSetup
 
                         // Only unknown codes are uploaded; a code the command list already holds
                         // just stops the search.
-                        if (isNewCode == true)
+                        if (isNewCode == false)
                         {
                             // Update UI with the new device files                           
                             if (UploadDeviceFile(uiCType, Convert.ToUInt32(iSet), strFilePath,
