@@ -457,7 +457,9 @@ namespace HAVASrvConfigLib
             int[] r = Box.ChannelRange(Box.TunerSource);
             iCountry = Box.TunerCountry;
             ltv_source = Box.TunerSource;
-            standard = Box.TunerStandard;
+            // the box's standard number (0 NTSC_M, 1 PAL_B, 2 PAL_G, 3 PAL_D, 5 SECAM_L, 7 PAL_I,
+            // 8 none, 9 PAL_M, 10 PAL_N, 11 PAL_H) of the decoder format it holds
+            standard = (uint)Math.Max(0, Array.IndexOf(new uint[] { 1, 16, 64, 32, uint.MaxValue, 262144, uint.MaxValue, 256, 0, 512, 1024, 128 }, Box.TunerStandard));
             Entries = r[1] - r[0] + 1;
             return true;
         }

@@ -274,12 +274,9 @@ namespace HAVAFullSetup
 					//On failure
 					LogTrace("Unable to connect to SSID", strSSIDname);
 					// An open network that failed the test is not sent to the device; the user is
-					// taken back to review the settings instead.
+					// taken back to review the settings instead (the timer shows that page).
+					m_bConnectingToHAVA = false;
 					m_ThrdCurrentLocation = SetupLocation.enmCheckWiFiSettings;
-					if (radioButtonWIFISettings23WPA.Checked)
-						Network_CheckWiFiSettingsWPA();
-					else
-						Network_CheckWiFiSettings();
 				}
 			}
 			catch(Exception exp)
