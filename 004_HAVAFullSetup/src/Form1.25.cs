@@ -85,6 +85,8 @@ namespace HAVAFullSetup
 			m_strDecrpytPassword = "HAVAConfiguration";
 			m_iSSIDScanTime = 3000;
 			m_iScanSSIDTimeout = 3000;
+			// No saved volume until the configuration file gives one: the box's own is used.
+			m_iAudioVolume = -1;
 		}
 
         /// <summary>
