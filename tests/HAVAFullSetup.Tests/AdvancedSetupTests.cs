@@ -47,18 +47,7 @@ namespace HAVAFullSetup.Tests
         static Wizard OpenAdvanced(bool wireless = true)
         {
             Wizard wizard = new Wizard();
-            SimulatedBox.Configured = true;
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_395"));
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_19"));
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_221"));
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_307"));
-            wizard.Get<TextBox>("textBoxVideoPassword").Text = SimulatedBox.Password;
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Get<Button>("buttonAdvanced").Enabled));
+            wizard.LogIn();
             SimulatedBox.HasWireless = wireless;
             wizard.Click("buttonAdvanced");
             Assert.True(wizard.WaitFor(() => wizard.Title == "str_66"));

@@ -62,18 +62,7 @@ namespace HAVAFullSetup.Tests
         static Wizard OpenVideo()
         {
             Wizard wizard = new Wizard();
-            SimulatedBox.Configured = true;
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_395"));
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_19"));
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_221"));
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Title == "str_307"));
-            wizard.Get<TextBox>("textBoxVideoPassword").Text = SimulatedBox.Password;
-            wizard.Click("buttonNext");
-            Assert.True(wizard.WaitFor(() => wizard.Get<Button>("buttonAdvanced").Enabled));
+            wizard.LogIn();
             wizard.Click("buttonAdvanced");
             Assert.True(wizard.WaitFor(() => wizard.Title == "str_66"));
             wizard.Get<Button>("buttonAdvancedVideo").PerformClick();

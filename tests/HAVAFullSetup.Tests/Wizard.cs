@@ -97,6 +97,23 @@ namespace HAVAFullSetup.Tests
             Pump(200);
         }
 
+        /// <summary>
+        /// Logs in to the configured box as a user does from the Welcome page (no update server
+        /// answers, so the check ends on str_19), until Advanced is enabled.
+        /// </summary>
+        public void LogIn()
+        {
+            HAVAStubs.SimulatedBox.Configured = true;
+            foreach (string title in new[] { "str_395", "str_19", "str_221", "str_307" })
+            {
+                Click("buttonNext");
+                Assert.True(WaitFor(() => Title == title));
+            }
+            Get<TextBox>("textBoxVideoPassword").Text = HAVAStubs.SimulatedBox.Password;
+            Click("buttonNext");
+            Assert.True(WaitFor(() => Get<Button>("buttonAdvanced").Enabled));
+        }
+
         /// <summary>The button that message boxes opened from now on are closed with.</summary>
         public void Answer(DialogResult result)
         {
