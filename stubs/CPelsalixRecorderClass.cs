@@ -18,9 +18,6 @@ namespace DorviLor
 
         bool m_bInit;
         RECMMSTATE m_State = RECMMSTATE.RECMM_STOP;
-        string m_strInstallFolder = "";
-        string m_strClockProvider = "";
-        bool m_bClock;
 
         public event _IPelsalixRecorderEvents_OnRecorderEventEventHandler OnRecorderEvent;
         public event IPelsalixTVTunerEvent_OnTVTunerEventEventHandler OnTVTunerEvent;
@@ -30,7 +27,6 @@ namespace DorviLor
         public string DefaultDeviceID { get; set; }
         public bool RegisterGraph { get; set; }
         public RECMMWindowRect VideoWindowPosition { get; set; }
-        public string InstallFolder { get { return m_strInstallFolder; } }
 
         public RECMMSTATE State
         {
@@ -50,7 +46,7 @@ namespace DorviLor
 
         public virtual void SetInstallFolderPath([In] string szInstallFolderPath)
         {
-            m_strInstallFolder = szInstallFolderPath ?? "";
+            // the simulated recorder loads nothing from the install folder
         }
 
         public virtual void Init([In] int lVdWindow)
@@ -75,8 +71,7 @@ namespace DorviLor
 
         public virtual bool SetClockInfo([In] bool varbEnableClock, [In] string szClockProviderName)
         {
-            m_bClock = varbEnableClock;
-            m_strClockProvider = szClockProviderName ?? "";
+            // the simulated graph has no clock to choose
             return true;
         }
 

@@ -50,7 +50,6 @@ namespace HAVAStubs
         public const int IRErrorBadInput = unchecked((int)0x87000104);
 
         static Dictionary<string, string> s_settings = new Dictionary<string, string>();
-        public static string SettingsFile;
 
         // the box
         public static bool Up;
@@ -283,7 +282,6 @@ namespace HAVAStubs
             string path = Environment.GetEnvironmentVariable("HAVA_BOX_SETTINGS");
             if (string.IsNullOrEmpty(path))
                 path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "box.settings");
-            SettingsFile = path;
             s_settings = new Dictionary<string, string>();
             if (!File.Exists(path))
                 return;

@@ -664,7 +664,13 @@ namespace HAVAFullSetup
 		private void m_HAVASrvConfig_ChannelScanned( int iMinFreq, int iMaxFreq, ref bool bStopScan )
 		{
 			// The scan thread reports through the UI thread, after the Scan click has set m_ScanStarted.
-			if( InvokeRequired ) { bool bStop = bStopScan; Invoke( new MethodInvoker( delegate { m_HAVASrvConfig_ChannelScanned( iMinFreq, iMaxFreq, ref bStop ); } ) ); bStopScan = bStop; return; }
+			if( InvokeRequired )
+			{
+				bool bStop = bStopScan;
+				Invoke( new MethodInvoker( delegate { m_HAVASrvConfig_ChannelScanned( iMinFreq, iMaxFreq, ref bStop ); } ) );
+				bStopScan = bStop;
+				return;
+			}
 			// Scan progress is ignored until a recorder exists. In that case bStopScan stays as
 			// the caller passed it.
 			if( m_Recorder == null ) return;

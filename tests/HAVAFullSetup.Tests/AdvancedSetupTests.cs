@@ -2,43 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using HAVAFullSetup.MelnoroMessage;
 using HAVAStubs;
 using Xunit;
 
 namespace HAVAFullSetup.Tests
 {
-    /// <summary>Answers the wizard's message boxes (the given button where there is one, else OK) and keeps their texts.</summary>
-    sealed class Replies : IDisposable
-    {
-        public readonly List<string> Texts = new List<string>();
-        readonly DialogResult m_Answer;
-        readonly Timer m_Timer = new Timer();
-
-        public Replies(DialogResult answer)
-        {
-            m_Answer = answer;
-            m_Timer.Interval = 50;
-            m_Timer.Tick += delegate { Reply(); };
-            m_Timer.Start();
-        }
-
-        void Reply()
-        {
-            foreach (MelnoroMessageBox box in Application.OpenForms.OfType<MelnoroMessageBox>().Where(b => b.Visible).ToList())
-            {
-                List<Button> buttons = box.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).ToList();
-                Texts.Add(box.Controls.OfType<Label>().First().Text);
-                (buttons.FirstOrDefault(b => b.DialogResult == m_Answer) ?? buttons.First(b => b.DialogResult == DialogResult.OK)).PerformClick();
-            }
-        }
-
-        public void Dispose()
-        {
-            m_Timer.Stop();
-        }
-    }
-
     /// <summary>The advanced screens a logged-in user opens: information, network setup and password.</summary>
     [Collection("Program")]
     public class AdvancedSetupTests
@@ -97,11 +65,10 @@ namespace HAVAFullSetup.Tests
         /// <summary>Clicks Apply, answers its question with Yes and the other boxes with OK; returns their texts.</summary>
         static List<string> Apply(Wizard wizard)
         {
-            using (Replies replies = new Replies(DialogResult.Yes))
-            {
-                wizard.Click("buttonApply");
-                return replies.Texts;
-            }
+            wizard.Messages.Clear();
+            wizard.Answer(DialogResult.Yes);
+            wizard.Click("buttonApply");
+            return new List<string>(wizard.Messages);
         }
 
         [Fact]
@@ -174,11 +141,11 @@ namespace HAVAFullSetup.Tests
         public void NetworkSetupAnsweredNoLeavesTheBox()
         {
             using (Wizard wizard = OpenNetworkSetup())
-            using (Replies replies = new Replies(DialogResult.No))
             {
                 ChooseNetwork(wizard, "CoffeeShop");
+                wizard.Answer(DialogResult.No);
                 wizard.Click("buttonApply");
-                Assert.Equal(new[] { "str_544" }, replies.Texts);
+                Assert.Equal(new[] { "str_544" }, wizard.Messages);
                 Assert.Equal(3, SimulatedBox.WifiMode);
                 Assert.Equal("HAVA", SimulatedBox.WifiSSID);
             }

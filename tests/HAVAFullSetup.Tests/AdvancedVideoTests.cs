@@ -26,7 +26,7 @@ namespace HAVAFullSetup.Tests
 
         void Reply()
         {
-            foreach (Form form in new List<Form>(OpenForms()))
+            foreach (Form form in new List<Form>(Wizard.OpenForms()))
             {
                 if (!form.Visible || !(form is LearningBox || form is BigLearningBox) || form.Tag != null)
                     continue;
@@ -40,12 +40,6 @@ namespace HAVAFullSetup.Tests
         static object Field(Form form, string name)
         {
             return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        static IEnumerable<Form> OpenForms()
-        {
-            foreach (Form form in Application.OpenForms)
-                yield return form;
         }
 
         public void Dispose()
@@ -84,14 +78,6 @@ namespace HAVAFullSetup.Tests
         }
 
         /// <summary>Moves a slider as a user drags it (its Scroll event follows).</summary>
-        static void Scroll(Wizard wizard, string trackBar, int value)
-        {
-            TrackBar bar = wizard.Get<TrackBar>(trackBar);
-            bar.Value = value;
-            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { EventArgs.Empty });
-            Wizard.Pump(50);
-        }
-
         static string HelpText(Wizard wizard)
         {
             return wizard.Get<Label>("labelHelpText").Text;
@@ -102,11 +88,11 @@ namespace HAVAFullSetup.Tests
         {
             using (Wizard wizard = OpenVideo())
             {
-                Scroll(wizard, "trackBarAdvancedVideoBrightness", 200);
-                Scroll(wizard, "trackBarAdvancedVideoContrast", 50);
-                Scroll(wizard, "trackBarAdvancedVideoSaturation", 60);
-                Scroll(wizard, "trackBarAdvancedVideoHue", 10);
-                Scroll(wizard, "trackBarVolume", -5000);
+                wizard.Slide("trackBarAdvancedVideoBrightness", 200);
+                wizard.Slide("trackBarAdvancedVideoContrast", 50);
+                wizard.Slide("trackBarAdvancedVideoSaturation", 60);
+                wizard.Slide("trackBarAdvancedVideoHue", 10);
+                wizard.Slide("trackBarVolume", -5000);
                 Assert.Equal(new[] { 200, 50, 60, 10, -5000 }, new[] { SimulatedBox.Brightness, SimulatedBox.Contrast, SimulatedBox.Saturation, SimulatedBox.Hue, SimulatedBox.Volume });
 
                 wizard.Click("buttonAdvancedDefault");

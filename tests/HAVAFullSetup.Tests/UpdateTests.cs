@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,7 +26,7 @@ namespace HAVAFullSetup.Tests
             Url = "http://127.0.0.1:" + port + "/";
             string file = Path.GetTempFileName();
             File.WriteAllLines(file, settings);
-            string exe = Path.Combine(SourceFolder(), "../../stubs/UpdateServer/bin/Debug/net48/UpdateServer.exe");
+            string exe = Path.Combine(ProgramFiles.SourceFolder(), "../../stubs/UpdateServer/bin/Debug/net48/UpdateServer.exe");
             m_Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + file + "\"")
                 { UseShellExecute = false, RedirectStandardOutput = true });
             for (int i = 0; i < 100 && !Answers(port); i++)
@@ -53,11 +52,6 @@ namespace HAVAFullSetup.Tests
             if (!m_Process.HasExited)
                 m_Process.Kill();
             m_Process.WaitForExit();
-        }
-
-        static string SourceFolder([CallerFilePath] string path = "")
-        {
-            return Path.GetDirectoryName(path);
         }
     }
 

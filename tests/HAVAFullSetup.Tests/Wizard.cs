@@ -35,7 +35,7 @@ namespace HAVAFullSetup.Tests
             Process.Start("python3", settings + "import_settings.py " + settings + "HAVA.reg").WaitForExit();
         }
 
-        static string SourceFolder([CallerFilePath] string path = "")
+        internal static string SourceFolder([CallerFilePath] string path = "")
         {
             return Path.GetDirectoryName(path);
         }
@@ -97,6 +97,15 @@ namespace HAVAFullSetup.Tests
             Pump(200);
         }
 
+        /// <summary>Moves a slider as a user does: its Scroll event runs what is wired to it.</summary>
+        public void Slide(string trackBar, int value)
+        {
+            TrackBar bar = Get<TrackBar>(trackBar);
+            bar.Value = value;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { EventArgs.Empty });
+            Pump(50);
+        }
+
         /// <summary>
         /// Logs in to the configured box as a user does from the Welcome page (no update server
         /// answers, so the check ends on str_19), until Advanced is enabled.
@@ -114,7 +123,10 @@ namespace HAVAFullSetup.Tests
             Assert.True(WaitFor(() => Get<Button>("buttonAdvanced").Enabled));
         }
 
-        /// <summary>The button that message boxes opened from now on are closed with.</summary>
+        /// <summary>
+        /// The button that message boxes opened from now on are closed with (OK on a box without
+        /// it).
+        /// </summary>
         public void Answer(DialogResult result)
         {
             m_Answer = result;
@@ -130,16 +142,13 @@ namespace HAVAFullSetup.Tests
                 foreach (Control control in box.Controls)
                     if (control is Label)
                         Messages.Add(control.Text);
-                foreach (Button button in Buttons(box))
-                    if (button.DialogResult == m_Answer)
-                    {
-                        button.PerformClick();
-                        return;
-                    }
+                List<Button> buttons = new List<Button>(Buttons(box));
+                (buttons.Find(b => b.DialogResult == m_Answer) ?? buttons.Find(b => b.DialogResult == DialogResult.OK)).PerformClick();
+                return;
             }
         }
 
-        static IEnumerable<Form> OpenForms()
+        internal static IEnumerable<Form> OpenForms()
         {
             foreach (Form form in Application.OpenForms)
                 yield return form;

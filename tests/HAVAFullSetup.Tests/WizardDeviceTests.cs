@@ -73,13 +73,6 @@ namespace HAVAFullSetup.Tests
         }
 
         /// <summary>Moves a slider as a user drags it (the Scroll event).</summary>
-        static void Slide(Wizard wizard, string trackBar, int value)
-        {
-            TrackBar bar = wizard.Get<TrackBar>(trackBar);
-            bar.Value = value;
-            wizard.Call(trackBar + "_Scroll", bar, EventArgs.Empty);
-        }
-
         static void TypePasswords(Wizard wizard, string password, string confirmation)
         {
             wizard.Get<TextBox>("textBoxAdminAdministrativePassword").Text = password;
@@ -193,11 +186,11 @@ namespace HAVAFullSetup.Tests
         {
             using (Wizard wizard = AtPicturePage())
             {
-                Slide(wizard, "trackBarHue", 100);
-                Slide(wizard, "trackBarSaturation", 200);
-                Slide(wizard, "trackBarBrightness", 50);
-                Slide(wizard, "trackBarContrast", 60);
-                Slide(wizard, "trackBarAudioBalance", -5000);
+                wizard.Slide("trackBarHue", 100);
+                wizard.Slide("trackBarSaturation", 200);
+                wizard.Slide("trackBarBrightness", 50);
+                wizard.Slide("trackBarContrast", 60);
+                wizard.Slide("trackBarAudioBalance", -5000);
                 Assert.Equal(new[] { 100, 200, 50, 60, -5000 }, new[] { SimulatedBox.Hue, SimulatedBox.Saturation, SimulatedBox.Brightness, SimulatedBox.Contrast, SimulatedBox.Volume });
 
                 wizard.Click("buttonDefault");
