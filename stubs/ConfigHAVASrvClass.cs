@@ -298,10 +298,21 @@ namespace HAVASrvConfigLib
             byte[] first = Box.IPBytes(ip);
             first[3] = (byte)(first[3] < 100 ? 100 : first[3] + 1);
             stValue.ifidx = ifidx;
-            stValue.dhcp_on = ifidx == 2 && Box.WifiMode == 3 ? 1 : 0;
-            stValue.dhcp_first_ip = Box.Copy(first, 8);
+            stValue.dhcp_on = ifidx == 2 && Box.WifiMode == 3 && Box.APDhcpOn ? 1 : 0;
+            stValue.dhcp_first_ip = Box.Copy(ifidx == 2 && Box.APDhcpFirst != null ? Box.APDhcpFirst : first, 8);
             stValue.dhcp_ip_count = Box.APDhcpCount;
             stValue.bridge_on = 0;
+            return true;
+        }
+
+        /// <summary>The access point's DHCP server (wireless NIC only): on/off, first address and count.</summary>
+        public virtual bool SetAPConfig([In] ref hvc_apsetup stValue, [In] string bstrIPAddress)
+        {
+            if (!m_bLoggedIn || !Box.Up || !Box.HasWireless || stValue.ifidx != 2 || stValue.dhcp_first_ip == null)
+                return false;
+            Box.APDhcpOn = stValue.dhcp_on == 1;
+            Box.APDhcpFirst = Box.Copy(stValue.dhcp_first_ip, 8);
+            Box.APDhcpCount = stValue.dhcp_ip_count;
             return true;
         }
 
@@ -363,7 +374,8 @@ namespace HAVASrvConfigLib
         public virtual bool UpdateFirmware([In] string bstrFilePath, int iFileType)
         {
             int slot, kernel, major, minor;
-            if (!m_bLoggedIn || !Box.ReadFirmwareHeader(bstrFilePath, out slot, out kernel, out major, out minor))
+            if (!m_bLoggedIn || !Box.Up || !Box.ReadFirmwareHeader(bstrFilePath, out slot, out kernel, out major, out minor)
+                || ((slot == 1 || slot == 2) && 2 - slot != Box.HardwareVersion / 1000000))   // slot 1 is type 1's, slot 2 type 0's
                 return false;
             int steps = Box.FirmwareSectors(bstrFilePath);
             for (int x = 0; x <= steps; x++)
@@ -553,9 +565,15 @@ namespace HAVASrvConfigLib
 
         // ---- IR blaster ----
 
+        /// <summary>Opens the session on the capture filter's interface, as Init2 does by name.</summary>
         public virtual bool InitIRInterface([In] object pUnkBaseFilter)
         {
-            return pUnkBaseFilter != null && Box.Up;
+            if (pUnkBaseFilter == null || !Box.Up)
+                return false;
+            if (!m_bInit)
+                Interlocked.Increment(ref Box.Sessions);
+            m_bInit = true;
+            return true;
         }
 
         public virtual bool GetDeviceInfo2([In] int tvInput, [In, Out] ref tag_irb_devinfo info, [In, Out] ref uint iDeviceType, [In, Out] ref uint intID, [In] bool bProcessID)

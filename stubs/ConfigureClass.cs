@@ -101,11 +101,11 @@ namespace HAVAConfigLib
 
         // ---- keys and firmware files ----
 
-        /// <summary>10 or 26 hex digits become the 5 or 13 characters they spell; 5 or 13 characters stay.</summary>
+        /// <summary>10 or 26 hex digits become the 5 or 13 characters they spell; 5 or 13 characters and a 64-hex-digit WPA key stay.</summary>
         public virtual bool CheckKeySize([In] string bstrKey, int iLength, [In, Out] ref string bstrNewKey, [In, Out] ref int iNewLength)
         {
             string key = bstrKey ?? "";
-            if (((key.Length == 10 || key.Length == 26) && Box.IsHex(key)) || key.Length == 5 || key.Length == 13)
+            if (((key.Length == 10 || key.Length == 26 || key.Length == 64) && Box.IsHex(key)) || key.Length == 5 || key.Length == 13)
             {
                 bstrNewKey = Box.NormalizeKey(key);
                 iNewLength = bstrNewKey.Length;

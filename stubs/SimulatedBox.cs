@@ -76,6 +76,8 @@ namespace HAVAStubs
         public static bool WifiDhcp;
         public static string WifiIP, WifiMask, WifiGateway;
         public static int APDhcpCount;
+        public static bool APDhcpOn;
+        public static byte[] APDhcpFirst;               // null: the address after the box's own
         public static List<BoxNetwork> Networks;
         public static bool TcpConnected;
 
@@ -179,6 +181,8 @@ namespace HAVAStubs
                 WifiDhcp = true;
                 WifiIP = ""; WifiMask = ""; WifiGateway = "";
                 APDhcpCount = Int("APDhcpCount");
+                APDhcpOn = true;
+                APDhcpFirst = null;
                 Networks = new List<BoxNetwork>();
                 foreach (string s in List(Str("Networks")))
                 {

@@ -87,6 +87,7 @@ namespace HAVAFullSetup
 			m_iScanSSIDTimeout = 3000;
 			// No saved volume until the configuration file gives one: the box's own is used.
 			m_iAudioVolume = -1;
+			m_strHAVAInputsConfigured = "";
 		}
 
         /// <summary>
@@ -181,6 +182,7 @@ namespace HAVAFullSetup
 			// appear in a different order in the full list.
 			m_sAdvancedDeviceDetails = new string[5] {ResourceReader.GetString("str_633"), ResourceReader.GetString("str_634"),ResourceReader.GetString("str_635"),ResourceReader.GetString("str_636"),ResourceReader.GetString("str_583")};
 			m_sFullDeviceDetails = new string[11] {ResourceReader.GetString("str_637"), ResourceReader.GetString("str_633"),ResourceReader.GetString("str_583"), ResourceReader.GetString("str_634"),ResourceReader.GetString("str_636"), ResourceReader.GetString("str_638"), ResourceReader.GetString("str_635"), ResourceReader.GetString("str_639"), ResourceReader.GetString("str_640"), ResourceReader.GetString("str_641"), ResourceReader.GetString("str_642")};
+			m_strDhcp = ResourceReader.GetString("str_612");
 			m_strStatic = ResourceReader.GetString("str_605");
 			m_strDisabled = ResourceReader.GetString("str_606");
 			m_strDisconnected = ResourceReader.GetString("str_607");

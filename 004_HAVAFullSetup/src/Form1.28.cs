@@ -365,6 +365,8 @@ namespace HAVAFullSetup {
 				buttonVideo.Visible								= false;
 				buttonExit.Visible								= true;
 				buttonExit.Enabled								= true;
+				buttonApply.Visible								= true;
+				buttonApply.Enabled								= true;
 				buttonAdvancedUpdate.Visible					= true;
 				buttonAdvancedVideo.Visible						= true;
 				buttonAdvancedSettings.Visible					= true;

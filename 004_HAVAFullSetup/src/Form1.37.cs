@@ -481,6 +481,8 @@ namespace HAVAFullSetup
                     iCurrentValue = m_Recorder.GetVolumeLevel(ref iMin, ref iMax);
                     trackBarAudioBalance.SetRange(iMin, iMax);
                     trackBarAudioBalance.SmallChange = iSteppingDelta;
+                    // Mute and the input handlers read the other screen's slider too.
+                    trackBarVolume.SetRange(iMin, iMax);
 
 					LogTrace("Values : Minimum : " + iMin.ToString() + " Maximum : " + iMax.ToString() + "Current : " + iCurrentValue);
                     // A volume remembered from an earlier pass (anything other than -1) wins over
@@ -506,6 +508,7 @@ namespace HAVAFullSetup
                     iCurrentValue = m_Recorder.GetVolumeLevel(ref iMin, ref iMax);
                     trackBarVolume.SetRange(iMin, iMax);
                     trackBarVolume.SmallChange = iSteppingDelta;
+                    trackBarAudioBalance.SetRange(iMin, iMax);
                     
                     if (m_iAudioVolume != -1)
                         trackBarVolume.Value = m_iAudioVolume;

@@ -405,6 +405,19 @@ namespace HAVAFullSetup
 					m_bSetChannel,
 					m_lChannel);
 
+				// Once the box has taken the access point, its DHCP server range goes to the
+				// wireless NIC, the first address packed byte 0 first as the Information tab reads it.
+				if(bResult)
+				{
+					HAVASrvConfigLib.hvc_apsetup apSetup = new HAVASrvConfigLib.hvc_apsetup();
+					apSetup.ifidx = (int)HAVASrvConfigLib.enmNIC_IDX.enmWlan;
+					apSetup.dhcp_on = radioButtonAdvancedDHCPServerOn.Checked ? 1 : 0;
+					apSetup.dhcp_first_ip = new byte[8];
+					ipAddressControlAPStartIp.GetAddressBytes().CopyTo(apSetup.dhcp_first_ip, 0);
+					int.TryParse(textBoxAPNoofports.Text, out apSetup.dhcp_ip_count);
+					bResult = m_HAVASrvConfig.SetAPConfig(ref apSetup, ipAddressControlAPStartIp.ToString());
+				}
+
 				// The service is released before any message box is shown, whether the send
 				// succeeded or failed.
 				UninitHAVASrv();
@@ -918,8 +931,8 @@ namespace HAVAFullSetup
 				else
 				{
 					UInt32 deviceID = m_iSelectedDeviceType;
-					String tempStr = this.comboBoxAdvancedVideoIRCode.Text.Remove(0, 1);
-					UInt32 universeID = Convert.ToUInt32(tempStr);
+					// The set of the code chosen in the list or downloaded for a user code.
+					UInt32 universeID = m_iSelectedDeviceId;
 					
 					if(comboBoxAdvancedVideoButtons.SelectedIndex != -1)
 					{

@@ -99,8 +99,12 @@ namespace HAVAFullSetup
 				InitHAVASrv();
 				
 				// The switch cases follow tab order, not numeric order. The Remote tab is at index
-				// 5, after Status at 3 and Audio/Video at 4.
-				switch( tabControlInfo.SelectedIndex )
+				// 5, after Status at 3 and Audio/Video at 4. A box without wireless has no Network
+				// tab, so the tabs after it are counted one further on.
+				int iTab = tabControlInfo.SelectedIndex;
+				if( iTab >= 2 && !tabControlInfo.Controls.Contains( tabPageNetwork ) )
+					iTab++;
+				switch( iTab )
 				{
 					case 0:
 						GetGeneralTabDetails();		// General Tab	

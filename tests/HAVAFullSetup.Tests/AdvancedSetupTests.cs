@@ -82,6 +82,7 @@ namespace HAVAFullSetup.Tests
                 Assert.Equal("2.1.15.0", Row(wizard, "listView1", "str_500"));
                 Assert.Equal("00:0D:3F:00:12:34", Row(wizard, "listViewLan", "str_528"));
                 Assert.Equal("127.0.0.1", Row(wizard, "listViewLan", "str_525"));
+                Assert.Equal("str_612", Row(wizard, "listViewLan", "str_524"));
                 Assert.Equal("str_611", Row(wizard, "listView2", "str_524"));
                 Assert.Equal("127.0.0.100 - 127.0.0.120", Row(wizard, "listView2", "str_529"));
                 Assert.Equal("6", Row(wizard, "listView2", "str_532"));
@@ -103,6 +104,18 @@ namespace HAVAFullSetup.Tests
                 wizard.Click("buttonInfo");
                 Assert.True(wizard.WaitFor(() => wizard.Title == "str_66"));
                 Assert.Equal("HAVA-Den", Row(wizard, "listView1", "str_495"));
+            }
+        }
+
+        [Fact]
+        public void InformationRefreshOfABoxWithoutWirelessRereadsTheShownTab()
+        {
+            using (Wizard wizard = OpenAdvanced(false))
+            {
+                SimulatedBox.RemoteServerPort = 6000;
+                wizard.Get<TabControl>("tabControlInfo").SelectedTab = wizard.Get<TabPage>("tabPageRemoteInfo");
+                wizard.Click("buttonRefresh");
+                Assert.Equal("127.0.0.1 : 6000", Row(wizard, "listViewAdvancedRemote", "str_522"));
             }
         }
 
@@ -165,6 +178,9 @@ namespace HAVAFullSetup.Tests
                 Type(wizard, "textBoxAdvancedVideoKey", "abcde");
                 Type(wizard, "textBoxAdvancedVideoConfirmKey", "abcde");
                 wizard.Get<ComboBox>("comboBoxAdvancedChannel").SelectedItem = "11";
+                Check(wizard, "radioButtonAdvancedDHCPServerOn");
+                TypeAddress(wizard, "ipAddressControlAPStartIp", "192.168.5.10");
+                Type(wizard, "textBoxAPNoofports", "30");
                 SimulatedBox.Up = boxUp;
 
                 List<string> messages = Apply(wizard);
@@ -176,6 +192,12 @@ namespace HAVAFullSetup.Tests
                 Assert.Equal(boxUp ? 3 : 1, SimulatedBox.WifiBand);
                 Assert.Equal(boxUp ? "abcde" : "", SimulatedBox.WifiKey);
                 Assert.Equal(boxUp, wizard.Form.Visible);
+                if (boxUp)
+                {
+                    wizard.Click("buttonInfo");
+                    Assert.True(wizard.WaitFor(() => wizard.Title == "str_66"));
+                    Assert.Equal("192.168.5.10 - 192.168.5.40", Row(wizard, "listView2", "str_529"));
+                }
             }
         }
 

@@ -77,7 +77,6 @@ namespace HAVAFullSetup.Tests
             Wizard.Pump(100);
         }
 
-        /// <summary>Moves a slider as a user drags it (its Scroll event follows).</summary>
         static string HelpText(Wizard wizard)
         {
             return wizard.Get<Label>("labelHelpText").Text;
@@ -94,6 +93,10 @@ namespace HAVAFullSetup.Tests
                 wizard.Slide("trackBarAdvancedVideoHue", 10);
                 wizard.Slide("trackBarVolume", -5000);
                 Assert.Equal(new[] { 200, 50, 60, 10, -5000 }, new[] { SimulatedBox.Brightness, SimulatedBox.Contrast, SimulatedBox.Saturation, SimulatedBox.Hue, SimulatedBox.Volume });
+                // the slider's minimum ticks Mute, which sends the box's minimum
+                wizard.Slide("trackBarVolume", -10000);
+                Assert.True(wizard.Get<CheckBox>("checkBoxMuteAudio").Checked);
+                Assert.Equal(-10000, SimulatedBox.Volume);
 
                 wizard.Click("buttonAdvancedDefault");
                 Assert.Equal(new[] { 128, 128, 128, 0 }, new[] { SimulatedBox.Brightness, SimulatedBox.Contrast, SimulatedBox.Saturation, SimulatedBox.Hue });
@@ -137,7 +140,7 @@ namespace HAVAFullSetup.Tests
         }
 
         [Fact]
-        public void IRBlasterTestSendsTheChosenCommandOfTheChosenDevice()
+        public void IRBlasterTestSendsTheChosenCommandOfTheChosenDeviceAndApplyStoresIt()
         {
             using (Wizard wizard = OpenVideo())
             {
@@ -149,6 +152,11 @@ namespace HAVAFullSetup.Tests
                 wizard.Get<ComboBox>("comboBoxAdvancedVideoButtons").SelectedItem = "Power";
                 wizard.Click("buttonAdvancedVideoTest");
                 Assert.Equal(new[] { "key 1 to 1:1000" }, SimulatedBox.SentIR);
+
+                Assert.False(wizard.Get<TabPage>("tabPageIRChannelTunning").Enabled);
+                wizard.Click("buttonApply");
+                Assert.Equal(1000u, SimulatedBox.IRDevice(SimulatedBox.CurrentInput).DeviceId);
+                Assert.True(wizard.Get<TabPage>("tabPageIRChannelTunning").Enabled);
             }
         }
 
@@ -163,7 +171,9 @@ namespace HAVAFullSetup.Tests
                 Assert.Contains("1:1050", SimulatedBox.IRDownloaded);
                 Assert.Equal(1050u, SimulatedBox.IRDevice(1).DeviceId);
                 Assert.Equal(1u, SimulatedBox.IRDevice(1).DeviceType);
-                Assert.NotEmpty(wizard.Get<ComboBox>("comboBoxAdvancedVideoButtons").Items);
+                wizard.Get<ComboBox>("comboBoxAdvancedVideoButtons").SelectedItem = "Power";
+                wizard.Click("buttonAdvancedVideoTest");
+                Assert.Equal(new[] { "key 1 to 1:1050" }, SimulatedBox.SentIR);
             }
         }
 

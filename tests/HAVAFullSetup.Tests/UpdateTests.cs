@@ -271,12 +271,17 @@ namespace HAVAFullSetup.Tests
                 wizard.Click("buttonAdvancedFirmwareUpdate");
                 Assert.Contains("str_364", wizard.Messages);
 
-                wizard.Get<Control>("labelFirmwarimage").Text = Image("not an image");
-                wizard.Click("buttonAdvancedFirmwareUpdate");
                 Label status = wizard.Get<Label>("labelAdvancedFirmwareUpdateStatus");
-                Assert.True(wizard.WaitFor(() => status.Text == "str_548"), status.Text);
-                Assert.Equal(System.Drawing.Color.Red, status.ForeColor);
-                Assert.Equal(2001015u, HAVAStubs.SimulatedBox.FirmwareVersion);
+                // not an image, and an image of the other hardware's slot (this box takes slot 1)
+                foreach (string header in new[] { "not an image", "HAVAFW 2 2 1 30" })
+                {
+                    wizard.Get<Control>("labelFirmwarimage").Text = Image(header);
+                    status.Text = "";
+                    wizard.Click("buttonAdvancedFirmwareUpdate");
+                    Assert.True(wizard.WaitFor(() => status.Text == "str_548"), status.Text);
+                    Assert.Equal(System.Drawing.Color.Red, status.ForeColor);
+                    Assert.Equal(2001015u, HAVAStubs.SimulatedBox.FirmwareVersion);
+                }
             }
         }
 

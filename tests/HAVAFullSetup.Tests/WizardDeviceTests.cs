@@ -72,7 +72,6 @@ namespace HAVAFullSetup.Tests
             Wizard.Pump(100);
         }
 
-        /// <summary>Moves a slider as a user drags it (the Scroll event).</summary>
         static void TypePasswords(Wizard wizard, string password, string confirmation)
         {
             wizard.Get<TextBox>("textBoxAdminAdministrativePassword").Text = password;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using HAVAStubs;
 using Xunit;
@@ -130,12 +131,14 @@ namespace HAVAFullSetup.Tests
         [Theory]
         [InlineData(true, "HomeNet", "WPA", "homepass123", "G", 3, 3)]
         [InlineData(false, "OldRouter", "WEP", "abcde", "A", 1, 1)]
+        [InlineData(true, "HomeNet", "WPA", "0123456789abcdef0123456789abcdef0123456789abcdef0123456789abcdef", "G", 3, 3)]
         public void WirelessJoinSendsTheSettingsAndFindsTheBoxOnTheNetwork(bool listed, string ssid, string security, string key, string band, int encMode, int bandCode)
         {
             using (Wizard wizard = new Wizard())
             using (AcceptWarnings())
             {
                 WirelessPage(wizard);
+                SimulatedBox.Networks.Find(n => n.Name == ssid).Key = key;
                 FillWireless(wizard, listed, ssid, security, key, key);
                 wizard.Get<ComboBox>("comboBoxWIFISettings23Band").SelectedItem = band;
                 wizard.Click("buttonNext");
@@ -236,6 +239,8 @@ namespace HAVAFullSetup.Tests
         {
             using (Wizard wizard = new Wizard())
             {
+                string log = Path.GetTempFileName();
+                wizard.Get<JalleZa.MelnoroErrorLog.MelnoroErorrLog>("m_ErrorLog").LogFilePath = log;
                 VideoPage(wizard);
                 Assert.Equal(DorviLor.RECMMSTATE.RECSTATE_RUN, wizard.Get<DorviLor.CPelsalixRecorderClass>("m_Recorder").State);
                 // the box's inputs as radio buttons, each holding its input number; the box's
@@ -252,6 +257,25 @@ namespace HAVAFullSetup.Tests
                 Assert.Equal(wizard.Get<int>("m_iAudioVolume"), SimulatedBox.Volume);
                 wizard.Click("buttonNext");
                 Assert.Equal(nextTitle, wizard.Title);
+                Assert.Equal(wizard.Get<RadioButton>(input).Text, wizard.Get<string>("m_strHAVAInputsConfigured"));
+                Assert.DoesNotContain("Failed", File.ReadAllText(log));
+                File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void VideoMuteSendsTheBoxMinimumWhateverTheInput()
+        {
+            using (Wizard wizard = new Wizard())
+            {
+                VideoPage(wizard);
+                wizard.Get<CheckBox>("checkBoxMuteAudio").Checked = true;
+                Assert.Equal(-10000, SimulatedBox.Volume);
+                wizard.Get<RadioButton>("radioButtonSVideo").Checked = true;
+                Wizard.Pump(200);
+                Assert.Equal(-10000, SimulatedBox.Volume);
+                wizard.Get<CheckBox>("checkBoxMuteAudio").Checked = false;
+                Assert.Equal(-2000, SimulatedBox.Volume);
             }
         }
 
