@@ -79,7 +79,7 @@ namespace JalleZa.MelnoroErrorLog
                     // Check if the EventSource exists
                     if (!EventLog.SourceExists(m_EventLogName))
                         // If not create new source
-                        EventLog.CreateEventSource(objException.Message, m_EventLogName);
+                        EventLog.CreateEventSource(m_EventLogName, "Application");
 
                     // Create a new instance of the EventLog
                     EventLog objEventLog = new EventLog();
@@ -333,11 +333,10 @@ namespace JalleZa.MelnoroErrorLog
             try
             {
                 // Get the directory part of the specified path
-                int iLastIndex = strLogPath.Trim().LastIndexOf("\\");
-                string strDirectory = strLogPath.Trim().Substring(0, iLastIndex);
+                string strDirectory = Path.GetDirectoryName(strLogPath.Trim());
 
                 // CreateDirectory also builds any missing parent folders.
-                if (!Directory.Exists(strDirectory))
+                if (!string.IsNullOrEmpty(strDirectory) && !Directory.Exists(strDirectory))
                     Directory.CreateDirectory(strDirectory);
                 return true;
             }
