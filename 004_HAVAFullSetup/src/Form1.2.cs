@@ -51,9 +51,9 @@ namespace HAVAFullSetup
                 {
                     Form bubbleFormEnter = Form.ActiveForm;
 
-                    // This assumes an active form exists; when the application is not in the
-                    // foreground, ActiveForm is null and this line throws.
-                    Control curControl = bubbleFormEnter.ActiveControl;
+                    // When the application is not in the foreground, ActiveForm is null and no
+                    // control is taken.
+                    Control curControl = (bubbleFormEnter != null) ? bubbleFormEnter.ActiveControl : null;
                     if ((curControl != null) && (curControl.Equals(textBoxVideoPassword) == true))
                     {
                         // Passing a null EventArgs means the handler must not read its arguments.

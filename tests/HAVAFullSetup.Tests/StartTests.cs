@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,6 +17,10 @@ namespace HAVAFullSetup.Tests
                 Assert.True(wizard.Get<Button>("buttonNext").Enabled);
                 Assert.True(wizard.Get<Button>("buttonExit").Enabled);
                 Assert.Equal("wizard_name", wizard.Form.Text);
+                // Enter while no form of the program is active (no window manager here) is let through
+                Message enter = Message.Create(IntPtr.Zero, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                Assert.Null(Form.ActiveForm);
+                Assert.False(wizard.Form.PreFilterMessage(ref enter));
             }
         }
 
