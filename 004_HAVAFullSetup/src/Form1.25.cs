@@ -697,15 +697,16 @@ namespace HAVAFullSetup
 			return true;
 		}
 		/// <summary>
-		/// Returns false only when selecting or reading throws. Otherwise strValue receives the
-		/// text of the first match.
+		/// Returns false when selecting or reading throws, or when nothing matches. Otherwise
+		/// strValue receives the text of the first match.
 		/// </summary>
 		private bool GetNodeValue(XPathNavigator Navigator ,string XPath , ref string strValue)
 		{
 			try
 			{
 				XPathNodeIterator Iterator = Navigator.Select(XPath);
-				Iterator.MoveNext();
+				if(!Iterator.MoveNext())
+					return false;
 				strValue = Iterator.Current.Value;
 			}
 			catch(Exception ex)
