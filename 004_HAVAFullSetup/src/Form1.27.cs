@@ -416,10 +416,10 @@ namespace HAVAFullSetup
                     IsAccessPointSupported((uint)m_arriSSIDsNetworkType[iCounter]))
                         comboBoxAdvancedVideoSSIDList.Items.Add(sTemp);
 
-                    // iIndex counts positions in m_arrstrSSIDs, including SSIDs that the filter
-                    // above skipped. If the home network is not found, it stays 0.
-                    if (sTemp == m_sHomeNetworkSSID)
-                        iIndex = iCounter;
+                    // iIndex is the home network's position in the combo list. If the home
+                    // network is not listed there, it stays 0.
+                    if (sTemp == m_sHomeNetworkSSID && comboBoxAdvancedVideoSSIDList.Items.IndexOf(sTemp) != -1)
+                        iIndex = comboBoxAdvancedVideoSSIDList.Items.IndexOf(sTemp);
                 }
                 // This guard keeps SelectedIndex within the combo's range. If the list is empty or
                 // too short, nothing is selected.
