@@ -605,8 +605,8 @@ namespace HAVAFullSetup
             DateTime loop = now.AddMilliseconds(iTimeOut);
 
             // The adapter is polled every 500 ms until iTimeOut ms have passed. Reaching the
-            // timeout without a connection still returns true; only an adapter lookup failure
-            // returns false.
+            // timeout without a connection returns false, as does an adapter lookup failure.
+            bool bConnected = false;
             while (loop > DateTime.Now)
             {
                bool bWiFiConnected = true;
@@ -625,6 +625,7 @@ namespace HAVAFullSetup
                if (bWiFiConnected == true)
                {
                   LogTrace("WiFi Connected");
+                  bConnected = true;
                   break;
                }
                else
@@ -633,6 +634,12 @@ namespace HAVAFullSetup
                }
 
                Thread.Sleep(500);
+            }
+
+            if (!bConnected)
+            {
+               LogTrace("WiFi not Connected before timeout");
+               return false;
             }
          }
          catch (Exception ex)
