@@ -769,7 +769,11 @@ namespace HAVAFullSetup
                     if (m_HAVASrvConfig.GetUserId(ref iUserId))
                     {
                         if (m_HAVASrvConfig.ChangePassword(iUserId, strAdminPassowrd))
+                        {
                             m_HAVAPassword = strAdminPassowrd;
+                            this.Cursor = Cursors.Arrow;
+                            return true;
+                        }
                     }
                 }
 
@@ -781,9 +785,8 @@ namespace HAVAFullSetup
                 LogTrace(ex.Message);
                 LogError(ex);
             }
-            // Returns true whatever the device reported, so callers cannot detect a failed change
-            // here.
-            return true;
+            // Returns false unless the device accepted the password change.
+            return false;
         }
 
         bool IsPasswordConfigured(int iLevel, ref bool bConfigured)
