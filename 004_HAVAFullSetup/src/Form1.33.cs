@@ -1069,9 +1069,9 @@ namespace HAVAFullSetup
                     m_HAVASrvConfig.GetNICStatus(HAVASrvConfigLib.enmNIC_IDX.enmNIC_IDX_WIRELESS, ref nicstatus, ref ipAdr);
                     string strHostIP = "";
                     m_HAVASrvConfig.GetHAVAIPFrmIHava(ref strHostIP);
-                    // If the wireless adapter's address equals the box address in use, this
+                    // If the wireless adapter's address differs from the box address in use, this
                     // returns false.
-                    if (ipAdr.Equals(strHostIP))
+                    if (!ipAdr.Equals(strHostIP))
                         bWirelessConnection = false;
                     UninitHAVASrv();
                 }
