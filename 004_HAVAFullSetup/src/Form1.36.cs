@@ -259,9 +259,11 @@ namespace HAVAFullSetup
                         standard = (uint) m_arrWDMStandardCodes.IndexOf(iStandard);
                         if (m_arrWDMStandardCodeNames.Count > standard)
                            m_strHAVAVideoStandard = m_arrWDMStandardCodeNames[(int)standard].ToString();
+                        objHAVA.UnInit();
                     }
                     else
                     {
+                        objHAVA.UnInit();
                         LogErrorTrace("Error Setting SetIAMAnalogVideoDecoderTVFormat");
                         return (false);
                     }

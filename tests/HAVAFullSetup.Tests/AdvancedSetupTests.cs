@@ -91,6 +91,7 @@ namespace HAVAFullSetup.Tests
                 Assert.Equal("4", Row(wizard, "listView4", "str_517"));
                 Assert.Equal("127.0.0.1 : 5080", Row(wizard, "listViewAdvancedRemote", "str_522"));
 
+                int sessions = SimulatedBox.Sessions;
                 SimulatedBox.Name = "HAVA-Den";
                 SimulatedBox.WifiChannel = 11;
                 TabControl tabs = wizard.Get<TabControl>("tabControlInfo");
@@ -104,6 +105,7 @@ namespace HAVAFullSetup.Tests
                 wizard.Click("buttonInfo");
                 Assert.True(wizard.WaitFor(() => wizard.Title == "str_66"));
                 Assert.Equal("HAVA-Den", Row(wizard, "listView1", "str_495"));
+                Assert.Equal(sessions, SimulatedBox.Sessions);
             }
         }
 
