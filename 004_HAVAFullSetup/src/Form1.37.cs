@@ -522,7 +522,8 @@ namespace HAVAFullSetup
                         m_iAudioVolume = iCurrentValue;
                     }
 
-                    m_Recorder.SetVolumeLevel(iMin);
+                    if (iCurrentValue != m_iAudioVolume)
+                        m_Recorder.SetVolumeLevel(m_iAudioVolume);
                 }
 
                 DorviLor.MMVideoStandardInfo VSInfo = new DorviLor.MMVideoStandardInfo();
