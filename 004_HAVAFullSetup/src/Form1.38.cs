@@ -452,9 +452,11 @@ namespace HAVAFullSetup
 					if (ValidateConnection(true))
 					{
 						m_HAVAConfigurationStages = HAVAConfigurationStages.enmEstablishingConnectionWithHAVA;
-						// An earlier failed test stops the send even after the link to the device
-						// has been established.
-						if (!m_bTestingResult)
+						// An earlier failed test of an open network stops the send even after the
+						// link to the device has been established.
+						if (!m_bTestingResult &&
+							!radioButtonWIFISettings23WPA.Checked &&
+							!radioButtonWEP23.Checked)
 						{
 							m_ThrdCurrentLocation = SetupLocation.enmCheckWiFiSettings;
 							Network_CheckWiFiSettings();
