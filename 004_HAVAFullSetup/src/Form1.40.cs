@@ -991,8 +991,8 @@ namespace HAVAFullSetup
 		}
 
 		/// <summary>
-		/// Logs in with the default password, then sets the user's password. An exception returns
-		/// true, so callers cannot tell it apart from success.
+		/// Logs in with the default password, then sets the user's password. An exception is
+		/// logged and returns false.
 		/// </summary>
 		private bool InitHAVASrv()
 		{
@@ -1009,7 +1009,7 @@ namespace HAVAFullSetup
 				LogTrace(err.Message);
 				LogError(err);
 			}
-			return true;
+			return false;
 		}
 	
 		private bool LaunchPlayer()
@@ -1039,6 +1039,7 @@ namespace HAVAFullSetup
 			{
 				LogTrace(err.Message);
 				LogError(err);
+				return false;
 			}
 			return true;
 		}
