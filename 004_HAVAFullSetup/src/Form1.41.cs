@@ -357,7 +357,7 @@ namespace HAVAFullSetup
 			m_iFirmwareFileType = iFirmwareFileType;
 
 			this.Cursor = Cursors.WaitCursor;
-			buttonAdvancedFirmwareUpdate.Enabled = true;
+			buttonAdvancedFirmwareUpdate.Enabled = false;
 			m_thdFirmwareUpdate = (Thread)new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.FirmwareUpdate));
 
 			m_thdFirmwareUpdate.IsBackground  = true;

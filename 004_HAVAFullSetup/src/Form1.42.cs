@@ -204,6 +204,7 @@ namespace HAVAFullSetup
 							labelAdvancedFirmwareUpdateStatus.Text = m_strFirmwareUpdateFailed;
 							labelAdvancedFirmwareUpdateStatus.ForeColor = Color.Red;
 							this.Cursor = Cursors.Arrow;
+							buttonAdvancedFirmwareUpdate.Enabled = true;
 							// Exit stays disabled while flashing and is enabled again only after a
 							// failure on this path.
 							buttonExit.Enabled = true;
