@@ -599,7 +599,7 @@ namespace HAVAFullSetup
 
                         //select by model
                         if (m_bSelectByModel) device.rc_tag =(device.rc_tag & 0xfffe);
-                        else device.rc_tag =(device.rc_tag | 0xffff);
+                        else device.rc_tag =(device.rc_tag | 0x0001);
 
                         tabPageIRChannelTunning.Enabled = false;
                         // Channel tuning is offered only for device types 0, 1, 3 and 4. Type 20

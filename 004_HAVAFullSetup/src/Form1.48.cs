@@ -287,12 +287,11 @@ namespace HAVAFullSetup
                     SetIRSettings(ref DeviceInfo, this.m_strHAVADeviceBrand, this.m_strSelectedDeviceModel);
 
                     // Selecting by model clears only the lowest bit of rc_tag and keeps the rest;
-                    // otherwise OR with 0xffff sets all sixteen low bits, whatever rc_tag held
-                    // before.
+                    // otherwise only the lowest bit is set.
                     if (m_bSelectByModel == true)
                         DeviceInfo.rc_tag = DeviceInfo.rc_tag & 0xfffe;
                     else
-                        DeviceInfo.rc_tag = DeviceInfo.rc_tag | 0xffff;
+                        DeviceInfo.rc_tag = DeviceInfo.rc_tag | 0x0001;
 
                     return this.m_HAVASrvConfig.SetDeviceInfo2(ref DeviceInfo, this.m_iSelectedDeviceType, this.m_iSelectedDeviceId, true);
                 }

@@ -157,6 +157,10 @@ namespace HAVAFullSetup.Tests
                 wizard.Click("buttonApply");
                 Assert.Equal(1000u, SimulatedBox.IRDevice(SimulatedBox.CurrentInput).DeviceId);
                 Assert.True(wizard.Get<TabPage>("tabPageIRChannelTunning").Enabled);
+                // chosen by code: only the tag's lowest bit is set
+                wizard.Get<RadioButton>("radioButtonAdvSelectbyCode").Checked = true;
+                wizard.Click("buttonApply");
+                Assert.Equal(1, SimulatedBox.IRDevice(SimulatedBox.CurrentInput).RcTag);
             }
         }
 
