@@ -909,9 +909,9 @@ namespace HAVAFullSetup
                     navCopy.MoveToParent();
                     string sdevicetype = navCopy.GetAttribute("letterep", "");
 
-                    // This reads the "name" attribute of deviceset, whereas the other code
-                    // builders read "id", so the same catalogue can give different codes here.
-                    string sIDname = itr.Current.GetAttribute("name", "");
+                    // This reads the "id" attribute of deviceset, as the other code builders
+                    // do, so the same catalogue gives the same codes here.
+                    string sIDname = itr.Current.GetAttribute("id", "");
                     sIDname = sdevicetype + sIDname;
 
                     if (!(arrstrbuffer.Contains(sIDname)))
