@@ -892,7 +892,7 @@ namespace HAVAFullSetup
                             
                         int iSet = 0;
                             
-                        if (GetCode(ref strSet, ref iSet) == false)
+                        if (GetCode(ref strSet, ref iSet) == false || iSet < 0)
                         {
                             DisplayErrorMessage(this.m_strInvalideIRCode);
                             LogTrace("Wrong Code Entered : " + textBoxIRAdvancedUserCode.Text);
