@@ -38,7 +38,7 @@ namespace HAVAFullSetup
 				string strHAVABoxKey = m_strHAVABoxKey.Replace("-","");
 				
 				// Replace has already run on both fields, so a null field throws before this
-				// point. The exception is caught below and the method returns true. Only an ID or
+				// point. The exception is caught below and the method returns false. Only an ID or
 				// key that is empty after removing dashes returns false here.
 				if( null == strHAVABoxId || null == strHAVABoxKey )
 					return false;
@@ -80,11 +80,11 @@ namespace HAVAFullSetup
 			{
 				LogTrace( exc.Message );
 				LogError( exc );
+				return false;
 			}
 			#endregion
 
-			// Any exception is logged and still reported as success, so callers cannot tell it
-			// apart from a name that was applied.
+			// Any exception is logged and reported as a failure.
 			return true;
 		}
 
@@ -1097,6 +1097,11 @@ namespace HAVAFullSetup
 						m_strHAVAFirmwareVersionString = m_strHAVAFirmwareVersionString + ( ( iDeviceSupportType == 0) ? ("-64") : ("-32") );
 					}
 					
+					int iBestMajor		=	iHAVAFirmWareMajorVersion;
+					int iBestMinor		=	iHAVAFWMinorVers;
+					int iBestPatch		=	iHAVAPatchLevel;
+					string strBestVersion	=	"";
+					string strNewKernelVersion	=	"";
 					//loop over all available image files.
 					foreach( string strPath in arrFiles )
 					{
@@ -1130,33 +1135,42 @@ namespace HAVAFullSetup
 
 							GetFirmwareVersionDetails( ref strFileVersion, ref iFileMajorNumber, ref iFWMinorVers, ref iFilePatchLevel );
 							// Versions are compared by major, then minor, then patch. Each file is
-							// checked against the device's version only, not against the best file
-							// so far. The path kept is the last matching file in the order
-							// Directory.GetFiles returns, not always the highest version.
-							if( iFileMajorNumber > iHAVAFirmWareMajorVersion )
+							// checked against the newest version found so far, starting from the
+							// device's version, so the path kept is the highest version.
+							bool bNewerFile = false;
+							if( iFileMajorNumber > iBestMajor )
 							{
 								bNewFirmWareAvailable	=	true;
 								m_strNewFirmwareFilePath	=	strPath; //path of newest image file.
+								bNewerFile = true;
 							}
-							else if( iFileMajorNumber == iHAVAFirmWareMajorVersion && iFWMinorVers > iHAVAFWMinorVers )
+							else if( iFileMajorNumber == iBestMajor && iFWMinorVers > iBestMinor )
 							{
 								bNewFirmWareAvailable	=	true;
 								m_strNewFirmwareFilePath	=	strPath;
+								bNewerFile = true;
 							}
-							else if( iFileMajorNumber == iHAVAFirmWareMajorVersion && iFWMinorVers == iHAVAFWMinorVers && iFilePatchLevel > iHAVAPatchLevel )
+							else if( iFileMajorNumber == iBestMajor && iFWMinorVers == iBestMinor && iFilePatchLevel > iBestPatch )
 							{
 								bNewFirmWareAvailable	=	true;
 								m_strNewFirmwareFilePath	=	strPath;
+								bNewerFile = true;
+							}
+							if( bNewerFile )
+							{
+								iBestMajor		=	iFileMajorNumber;
+								iBestMinor		=	iFWMinorVers;
+								iBestPatch		=	iFilePatchLevel;
+								strBestVersion	=	strFileVersion;
 							}
 						}
 					}
 					// Only if there is a newer firmware do we continue...
 					if( false == bNewFirmWareAvailable )
 						return false;
-					// strFileVersion still holds the version of the last image that was parsed
-					// here, which may not be the file whose path was stored. This call also
-					// overwrites the device kernel version field.
-					GetFirmwareVersionString( ref strFileVersion, ref m_strNewFirmwareVersion, ref m_strHAVAKernelVersion ); 
+					// strBestVersion holds the version of the file whose path was stored. The
+					// kernel version from this call goes to a local, not the device field.
+					GetFirmwareVersionString( ref strBestVersion, ref m_strNewFirmwareVersion, ref strNewKernelVersion ); 
 				}
 				else
 					return false;
@@ -1167,10 +1181,11 @@ namespace HAVAFullSetup
 			{
 				LogTrace( exc.Message );
 				LogError( exc );
+				return false;
 			}
 			#endregion
 
-			// This also returns true when an exception is caught partway through the check.
+			// An exception caught partway through the check returns false.
 			return true;
 		}
 	}//end of class def
