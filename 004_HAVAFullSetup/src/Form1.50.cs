@@ -173,6 +173,7 @@ namespace HAVAFullSetup
             {
                 LogTrace(exc.Message);
                 LogError(exc);
+                return false;
             }
             return true;
         }
@@ -525,8 +526,13 @@ namespace HAVAFullSetup
                 }
                 while (!m_returnValue && Tthen > Tnow && LearnTimeout(lastError));
 
-                // Closing the dialog from this thread ends the ShowDialog call in Learn.
-                m_BigMessageObj.Close();
+                // Closing the dialog on the UI thread ends the ShowDialog call in Learn.
+                Form learningBox = m_BigMessageObj;
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (!learningBox.IsDisposed)
+                        learningBox.Close();
+                }));
                 LogErrorTrace("Learning Thread ended.");
             }
             catch (Exception exc)
@@ -653,6 +659,7 @@ namespace HAVAFullSetup
                                 // retried; afterwards the confirm prompt is shown again.
                                 do
                                 {
+                                    result = DialogResult.Abort;
                                     if (!m_HAVASrvConfig.SendIRPattern((int)m_key, 0, m_pattern, m_patternSize))
                                     {
                                         m_HAVASrvConfig.GetLastIRError(ref m_lastIRError);
@@ -670,6 +677,7 @@ namespace HAVAFullSetup
                             {
                                 do
                                 {
+                                    result = DialogResult.OK;
                                     // The pattern is saved under key m_key. The fixed values 20
                                     // and 0 are passed to every learning call in this file.
                                     if (!m_HAVASrvConfig.SetPattern(20, 0, m_key, m_pattern, m_patternSize))
@@ -738,6 +746,7 @@ namespace HAVAFullSetup
                 // m_bFillData is set; otherwise a failure is just logged.
                 do
                 {
+                    result = DialogResult.None;
                     String Vendor = "";
                     String Model = "";
 
@@ -762,6 +771,7 @@ namespace HAVAFullSetup
                 result = DialogResult.None;
                 do
                 {
+                    result = DialogResult.None;
                     if (m_HAVASrvConfig.GetPatternList(20, 0, ref asPatternList))
                     {
                     }
@@ -783,16 +793,15 @@ namespace HAVAFullSetup
                     char[] charArray = asPatternList.ToCharArray();
                     uint tempChar;
 
-                    // Both loops stop one short of their counts, so the last command and the last
-                    // pattern character are never checked.
-                    for (int i = 0; i < m_iIRLearningCommands.Count - 1; i++)
+                    // Every command is checked against every pattern character.
+                    for (int i = 0; i < m_iIRLearningCommands.Count; i++)
                     {
                         String command = IRLearningCommandList[i].ToString();
                         if (command.Length < 1)
                             continue;
 
                         bool found = false;
-                        for (int j = 0; j < asPatternList.Length - 1; j++)
+                        for (int j = 0; j < asPatternList.Length; j++)
                         {
                             tempChar = Convert.ToUInt32(charArray[j]);
                             if (m_iIRLearningCommands[i].Equals(tempChar))

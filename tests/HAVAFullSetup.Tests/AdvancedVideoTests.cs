@@ -240,6 +240,7 @@ namespace HAVAFullSetup.Tests
             using (Wizard wizard = OpenVideo())
             {
                 LearnTab(wizard);
+                Assert.True(wizard.Get<ListBox>("listBoxCommands").Items.Contains("On Demand"));   // the file's last command
                 string pattern = SimulatedBox.MakePattern(1);
                 using (LearningAnswers answers = new LearningAnswers("btnMode3Test", "btnMode3Learn", "btnMode3Accept"))
                 {
