@@ -289,7 +289,7 @@ namespace HAVAFullSetup
             }
             else
             {
-                if (comboBox2.Text != m_strCustomIRTypeLearned)
+                if (comboBox2.Text != m_strCustomIRTypeLearned && comboBox2.Text != m_strCustomIRType)
                 {
                     // Index 0 of comboBox2 has no entry in the detail arrays, hence SelectedIndex
                     // − 1.

@@ -362,7 +362,7 @@ namespace HAVAFullSetup
 				else
 				{
 
-					if(comboBoxAdvancedVideoDeviceList.Text != m_strCustomIRTypeLearned)
+					if(comboBoxAdvancedVideoDeviceList.Text != m_strCustomIRTypeLearned && comboBoxAdvancedVideoDeviceList.Text != m_strCustomIRType)
 					{
 						m_strSelectedDeviceType = m_sAdvancedDeviceLTRTypeDetails[comboBoxAdvancedVideoDeviceList.SelectedIndex-1];
 						m_iSelectedDeviceType = (uint)m_sAdvancedDeviceTypeDetails[comboBoxAdvancedVideoDeviceList.SelectedIndex-1]; 
@@ -992,7 +992,7 @@ namespace HAVAFullSetup
 						if(m_iSelectedDeviceId>0)
 						{
 							comboBoxAdvancedVideoIRCode.Text = strOut;
-							if(comboBoxAdvancedVideoIRCode.SelectedText != strOut)
+							if(comboBoxAdvancedVideoIRCode.Text != strOut)
 								comboBoxAdvancedVideoIRCode.SelectedIndex=0;
 						}
 					}else
