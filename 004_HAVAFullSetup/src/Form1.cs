@@ -1214,7 +1214,7 @@ namespace HAVAFullSetup
         /// why a wait failed. The return value is the raw wait result and is read as uint.
         /// </summary>
         [DllImport("kernel32", EntryPoint = "WaitForSingleObject", SetLastError = true)]
-        public static extern uint WaitForSingleObject(IntPtr hHandle, long dwMilliseconds);
+        public static extern uint WaitForSingleObject(IntPtr hHandle, uint dwMilliseconds);
 
 		/// <summary>
 		/// A null class name matches a window of any class, so only the title has to match. The
