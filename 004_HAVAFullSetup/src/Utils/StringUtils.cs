@@ -14,11 +14,14 @@ namespace HAVAFullSetup.Utils
 		[DllImport("gdi32.dll")]
 		public static extern int GetTextExtentPoint32(IntPtr hdc, string text, int textLength, ref SIZE size);
 
-		[DllImport("gdi32.dll")]
+		[DllImport("gdi32.dll", CharSet = CharSet.Unicode)]
 		public static extern int GetCharABCWidths(IntPtr hdc, uint uFirstChar, uint uLastChar, ref ABC abc);
 
 		[DllImport("gdi32.dll")]
 		public static extern IntPtr SelectObject(IntPtr hdc, IntPtr hgdiobj);
+
+		[DllImport("gdi32.dll")]
+		private static extern bool DeleteObject(IntPtr hObject);
 
 		/// <summary>
 		/// Per-character widths: abcA is the gap before the glyph, abcB the inked width, abcC the
@@ -66,7 +69,7 @@ namespace HAVAFullSetup.Utils
 			
 			// Put the previous object back before ReleaseHdc so the Graphics gets its DC back as
 			// it was.
-			SelectObject(hdc, hFontPrev);
+			DeleteObject(SelectObject(hdc, hFontPrev));
 			
 			// Releases the device handle
 			graphics.ReleaseHdc(hdc); 
@@ -123,7 +126,7 @@ namespace HAVAFullSetup.Utils
 			}
 
 			//Resumes HDC with default Font
-			SelectObject(hdc, hFontPrev);
+			DeleteObject(SelectObject(hdc, hFontPrev));
 			
 			// Releases the device handle
 			graphics.ReleaseHdc(hdc); 
@@ -169,7 +172,7 @@ namespace HAVAFullSetup.Utils
 			GetTextExtentPoint32(hdc, text, text.Length, ref size);
 
 			//Resumes HDC with default Font
-			SelectObject(hdc, hFontPrev);
+			DeleteObject(SelectObject(hdc, hFontPrev));
 			
 			// Releases the device handle
 			graphics.ReleaseHdc(hdc); 
@@ -339,7 +342,7 @@ namespace HAVAFullSetup.Utils
 					if ( bEnable && !bIsSmoothed )
 						EnableSmoothing( bEnable );
 
-					uint parms = FE_FONTSMOOTHINGCLEARTYPE;
+					uint parms = (uint)(bEnable ? FE_FONTSMOOTHINGCLEARTYPE : FE_FONTSMOOTHINGSTANDARD);
 					SystemParametersInfo(SPI_SETFONTSMOOTHINGTYPE, 0, ref parms, SPIF_UPDATEINIFILE | SPIF_SENDCHANGE);
 				}
 				catch(Exception excep)
@@ -469,7 +472,7 @@ namespace HAVAFullSetup.Utils
 			{
 
 				////// insert space after string if there is a space after string
-				if (csSentenceDelimiters.IndexOf(textAfter[0]) > -1)
+				if (textAfter != string.Empty && csSentenceDelimiters.IndexOf(textAfter[0]) > -1)
 				{
 					StringBuf = StringBuf.TrimEnd();
 
@@ -635,7 +638,7 @@ namespace HAVAFullSetup.Utils
 
 			string put_string = label1.Text;
 
-			CharacterRange[] _charRanges = { new CharacterRange(0, put_string.Length-1) };
+			CharacterRange[] _charRanges = { new CharacterRange(0, put_string.Length) };
 			
 			StringFormat _stringFormat = new StringFormat();
 			// Trailing spaces are measured so a space at the end of label1 still separates the two
