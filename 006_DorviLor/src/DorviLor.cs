@@ -295,11 +295,11 @@ namespace DorviLor {
         void SetChannelParams([In] int lChnNo, [In] ref MMTVChnParams pMMTVChnParams);
 
         /// <summary>
-        /// Only [In], so the result written by the device does not reach the caller's variable.
+        /// Result comes back through the ref parameter, not the return value.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(13)]
-        void IsActive([In] ref bool bReturn);
+        void IsActive([In,Out] ref bool bReturn);
 
         /// <summary>
         /// Sink should implement IPelsalixTVTunerEvent, an IUnknown-based interface called through
