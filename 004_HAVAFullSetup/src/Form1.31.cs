@@ -57,7 +57,7 @@ namespace HAVAFullSetup
                 }
 
                 //Added for Custom type
-                comboBoxCustomIRType.Items.Add((string)(m_strCustomIRType));
+                comboBoxCustomIRType.Items.Add(m_strCustomIRType);
 
                 if (m_strHAVADeviceType.Length > 0)
                 {

@@ -251,12 +251,10 @@ namespace HAVAFullSetup
                   int iTVFormat = 0;
                     if (objHAVA.GetIAMAnalogVideoDecoderTVFormat(ref iTVFormat))
                     {
-                        int iStandard = 0;
-                        iStandard = iTVFormat;
                         // IndexOf returns -1 when the decoder format is not in the list; the cast
                         // to uint turns that into uint.MaxValue, so the Count check below fails
                         // and the standard name keeps its previous value.
-                        standard = (uint) m_arrWDMStandardCodes.IndexOf(iStandard);
+                        standard = (uint) m_arrWDMStandardCodes.IndexOf(iTVFormat);
                         if (m_arrWDMStandardCodeNames.Count > standard)
                            m_strHAVAVideoStandard = m_arrWDMStandardCodeNames[(int)standard].ToString();
                         objHAVA.UnInit();

@@ -533,8 +533,7 @@ namespace HAVAFullSetup
 
                 if (m_bTimeShifting)
 				{
-					HAVASrvConfigLib.enmHAVA_DRIVER_PARAM enmParam = new HAVASrvConfigLib.enmHAVA_DRIVER_PARAM();
-                    enmParam = HAVASrvConfigLib.enmHAVA_DRIVER_PARAM.enmHAVA_DRIVER_ENABLE_TSHIFTER;
+					HAVASrvConfigLib.enmHAVA_DRIVER_PARAM enmParam = HAVASrvConfigLib.enmHAVA_DRIVER_PARAM.enmHAVA_DRIVER_ENABLE_TSHIFTER;
                     int iArgument = 1;
 
                     // Enabling the driver enabling

@@ -358,7 +358,7 @@ namespace HAVAFullSetup
 
 			this.Cursor = Cursors.WaitCursor;
 			buttonAdvancedFirmwareUpdate.Enabled = false;
-			m_thdFirmwareUpdate = (Thread)new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.FirmwareUpdate));
+			m_thdFirmwareUpdate = new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.FirmwareUpdate));
 
 			m_thdFirmwareUpdate.IsBackground  = true;
 			m_thdFirmwareUpdate.Start ();
@@ -380,9 +380,9 @@ namespace HAVAFullSetup
 			m_ConfigureHAVADevice.Reconnecting = true;
 			if(m_ConfigureHAVADevice.AccessPointMode)
 				m_thdHAVAState = 
-					(Thread)new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.ThreadScanSSIDs));
+					new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.ThreadScanSSIDs));
 			else
-				m_thdHAVAState = (Thread)new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.IsHavaAvailable));
+				m_thdHAVAState = new Thread(new ThreadStart(HAVAFullSetup.Form1.ThreadProcs.IsHavaAvailable));
 
 			m_thdHAVAState.IsBackground  = true;
 			m_thdHAVAState.Start ();

@@ -882,7 +882,7 @@ namespace HAVAFullSetup
                         string strLearningType = "";
                         GetIRTypeString(ref strLearningType);
                             
-                        string strFilePath = Application.StartupPath + "\\" + textBoxIRAdvancedUserCode.Text.ToString() + "_" + strLearningType + ".bin";
+                        string strFilePath = Application.StartupPath + "\\" + textBoxIRAdvancedUserCode.Text + "_" + strLearningType + ".bin";
                             
                         // found Letters
                         int iCenteroDeviceType = m_sFullDeviceTypeDetails[iLoop];
