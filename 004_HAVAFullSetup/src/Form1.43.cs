@@ -514,7 +514,7 @@ namespace HAVAFullSetup
                     String strCommands = null;
 
                     // Populate the command combo box with supported commands
-                    bResults = m_HAVASrvConfig.GetKeyMap(iDeviceType, iDeviceSet, ref strCommands);// Bug# HAVA_1004
+                    bResults = m_HAVASrvConfig.GetKeyMap(iDeviceType, iDeviceSet, ref strCommands);
 
                     if (bResults)
                     {
@@ -857,9 +857,9 @@ namespace HAVAFullSetup
 			#endregion
 
             #region SET_IR_CODE
-            if(comboBoxIRCode.SelectedIndex == -1)// Bug #231
+            if(comboBoxIRCode.SelectedIndex == -1)
             {
-                if (comboBoxIRCode.Items.Count > 0 && m_iSelectedDeviceId > 0)// Bug #231
+                if (comboBoxIRCode.Items.Count > 0 && m_iSelectedDeviceId > 0)
                 {
                     string strCode = m_strSelectedDeviceType;
 

@@ -202,7 +202,7 @@ namespace HAVAFullSetup
             {
                 comboBoxSSID23.Enabled = true;
                 textBoxBroadcastSSID.Enabled = false;
-                // 887027 - Disable the wireless settings if the encryption type is not there.
+                // Disable the wireless settings if the encryption type is not there.
                 if (comboBoxSSID23.SelectedIndex != -1)
                 {
                     UInt32 EncryptionType = 0;
@@ -401,7 +401,7 @@ namespace HAVAFullSetup
                 if (textBoxCustomIRCustomCode.Text.Length != 0)
                 {  
                     // Get the Lttr from the CID
-                    // 887151 - Instead of using fixed length to check "3", format the context string to
+                    // Instead of using fixed length to check "3", format the context string to
                     // get actual letter and device type and cid.
                     string strLetter = textBoxCustomIRCustomCode.Text.Substring(0, 1);
                     bool bMath = false;
@@ -425,7 +425,7 @@ namespace HAVAFullSetup
                                 return;
                             }
 
-                            // 877432- Insert the device code information if it is already not available in m_sFullDeviceDetails. 
+                            // Insert the device code information if it is already not available in m_sFullDeviceDetails. 
                             UInt32 uiCType = Convert.ToUInt32(iCenteroDeviceType);
                             bool isNewCode = true;
                             // This first call only reports through isNewCode whether the type and
@@ -805,7 +805,7 @@ namespace HAVAFullSetup
                 this.buttonApply.Enabled = true;
                 comboBoxAdvancedVideoSSIDList.Enabled = true;
                 textBoxHAVAAccessP.Enabled = false;
-                // 887027 - Disable the wireless settings if the encryption type is not there.
+                // Disable the wireless settings if the encryption type is not there.
                 if (comboBoxAdvancedVideoSSIDList.SelectedIndex != -1)
                 {
                     UInt32 EncryptionType = 0;
@@ -868,7 +868,7 @@ namespace HAVAFullSetup
             {  
                 // Get the Lttr from the CID
                     
-                // 887151 - Instead of using fixed length to check "3", format the context string to
+                // Instead of using fixed length to check "3", format the context string to
                 // get actual letter and device type and cid.
                 bool bLetterMatch = false;
                 string strLetter = textBoxIRAdvancedUserCode.Text.Substring(0, 1);
@@ -899,10 +899,10 @@ namespace HAVAFullSetup
                             return;
                         }
                             
-                        // 877432- Insert the device code information if it is already not available in m_sFullDeviceDetails
+                        // Insert the device code information if it is already not available in m_sFullDeviceDetails
                         UInt32 uiCType = Convert.ToUInt32(iCenteroDeviceType);
 
-                        // 877432 - Check whether the user entered IR code is there in the codes list
+                        // Check whether the user entered IR code is there in the codes list
                         bool isNewCode = true;
                         AddSupportedCommands(uiCType, Convert.ToUInt32(iSet), ref this.comboBoxAdvancedVideoButtons, ref isNewCode);
 
@@ -920,7 +920,6 @@ namespace HAVAFullSetup
                             m_strSelectedDeviceType = strSet;
                             m_iSelectedDeviceType = uiCType;
 
-                            // 877726 
                             // When HAVA does not have corresponding IR code for the TV, HAVA will not return Result = 0
                             // and Center0 application will thik there was No IR response and gives an error msg 
                             // :No IR response received. Please point the remote at the device and press the button again.
@@ -949,7 +948,7 @@ namespace HAVAFullSetup
                                 this.LogError("GetDeviceInfo2 Failed");
                         }
 
-                        // 877432:NOTE - Don't call Learn IR - HAVA will not accept this code from the user 
+                        // NOTE - Don't call Learn IR - HAVA will not accept this code from the user 
                         // HAVAFullSetup is sending the file to HAVA .Updating codes are not required.
                         break;
                     }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace HAVAFullSetup.Tests
 {
-    /// <summary>Issue 9, steps 6 to 10: IR blaster, picture and sound, admin password, remote viewing, Exit.</summary>
+    /// <summary>The wizard pages after the video input: IR blaster, picture and sound, admin password, remote viewing, Exit.</summary>
     [Collection("Program")]
     public class WizardDeviceTests
     {
@@ -89,7 +89,7 @@ namespace HAVAFullSetup.Tests
             return wizard;
         }
 
-        // ---- step 6: IR blaster ----
+        // ---- IR blaster ----
 
         [Fact]
         public void IRBlasterTestsDownloadsAndStoresTheDeviceThenTunesAndMapsIt()
@@ -178,7 +178,7 @@ namespace HAVAFullSetup.Tests
             }
         }
 
-        // ---- step 7: picture and sound ----
+        // ---- picture and sound ----
 
         [Fact]
         public void PictureAndSoundSlidersSetTheBoxAndDefaultRestoresIt()
@@ -197,7 +197,7 @@ namespace HAVAFullSetup.Tests
             }
         }
 
-        // ---- step 8: admin password ----
+        // ---- admin password ----
 
         [Fact]
         public void AdminPasswordChangesTheBoxPassword()
@@ -245,7 +245,7 @@ namespace HAVAFullSetup.Tests
             }
         }
 
-        // ---- step 9: remote viewing ----
+        // ---- remote viewing ----
 
         [Fact]
         public void RemoteViewingRegistersNamesTheBoxAndFinishSavesTheConfiguration()
@@ -298,7 +298,7 @@ namespace HAVAFullSetup.Tests
             }
         }
 
-        // ---- step 10: Exit ----
+        // ---- Exit ----
 
         [Fact]
         public void ExitFromAWizardPageStopsTheRecorderAndClosesTheTcpSession()
