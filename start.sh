@@ -4,11 +4,11 @@
 # Xvfb when there is no display). The server stops when the wizard ends.
 set -e
 cd "$(dirname "$0")"
-dotnet build -v q 004_HAVAFullSetup/HAVAFullSetup.csproj
+dotnet build -v q HAVAFullSetup/HAVAFullSetup.csproj
 dotnet build -v q stubs/UpdateServer/UpdateServer.csproj
-python3 004_HAVAFullSetup/Settings/import_settings.py 004_HAVAFullSetup/Settings/HAVA.reg
+python3 HAVAFullSetup/Settings/import_settings.py HAVAFullSetup/Settings/HAVA.reg
 mono stubs/UpdateServer/bin/Debug/net48/UpdateServer.exe 8731 &
 trap "kill $!" EXIT
-cd 004_HAVAFullSetup/bin/Debug/net48
+cd HAVAFullSetup/bin/Debug/net48
 if [ -z "$DISPLAY" ]; then XVFB="xvfb-run -a"; fi
 MONO_IOMAP=all $XVFB mono HAVAFullSetup.exe

@@ -1,5 +1,5 @@
 // Stand-in for the COM class DorviLor.CPelsalixRecorderClass (video capture, picture, sound and
-// TV tuner of the box, declared in 006_DorviLor/src/DorviLorImp.Coclass.cs, left out of the
+// TV tuner of the box, declared in DorviLor/src/DorviLorImp.Coclass.cs, left out of the
 // build: no COM here). Only the members the program calls, with the declared signatures, plus
 // the properties the program uses that the interop class lacks. Inputs, picture, sound and tuner
 // are those of the one simulated box, HAVAStubs.SimulatedBox; the graph state is per instance.

@@ -1,5 +1,5 @@
 // Stand-in for the COM class HAVASrvConfigLib.ConfigHAVASrvClass (the box's configuration
-// server, declared in 002_HAVASrvConfigLib/src/Interop.HAVASrvConfigLib.cs, left out of the
+// server, declared in HAVASrvConfigLib/src/Interop.HAVASrvConfigLib.cs, left out of the
 // build: no COM here). Only the members the program calls, with the declared signatures; every
 // instance works on the one simulated box, HAVAStubs.SimulatedBox.
 using System;

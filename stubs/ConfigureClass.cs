@@ -1,5 +1,5 @@
 // Stand-in for the COM class HAVAConfigLib.ConfigureClass (the box's TCP configuration session
-// and the PC's wireless adapter, declared in 005_HAVAConfigLib/src/Interop.HAVAConfigLib.Coclass.cs,
+// and the PC's wireless adapter, declared in HAVAConfigLib/src/Interop.HAVAConfigLib.Coclass.cs,
 // left out of the build: no COM here). Only the members the program calls, with the declared
 // signatures, plus the configuration properties the program sets; it works on the one simulated
 // box, HAVAStubs.SimulatedBox, whose PC-side fields stand for the PC's adapter.

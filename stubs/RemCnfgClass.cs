@@ -1,5 +1,5 @@
 // Stand-in for the COM class RemViewCnfgLib.RemCnfgClass (the remote-viewing central server's
-// configuration client, declared in 001_RemViewCnfgLib/src/Interop.RemViewCnfgLib.Coclass.cs,
+// configuration client, declared in RemViewCnfgLib/src/Interop.RemViewCnfgLib.Coclass.cs,
 // left out of the build: no COM here). Only the members the program calls, with the declared
 // signatures. The server's records live in HAVAStubs.SimulatedBox (RemoteName, RemoteComment,
 // RemoteNamesTaken).

@@ -31,7 +31,7 @@ namespace HAVAFullSetup.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(to));
                 File.Copy(file, to, true);
             }
-            string settings = Path.Combine(SourceFolder(), "../../004_HAVAFullSetup/Settings/");
+            string settings = Path.Combine(SourceFolder(), "../../HAVAFullSetup/Settings/");
             Process.Start("python3", settings + "import_settings.py " + settings + "HAVA.reg").WaitForExit();
         }
 
