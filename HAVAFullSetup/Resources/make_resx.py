@@ -9,7 +9,7 @@ simply. Images are left out (a missing key reads as null).
 
 The keys are found by scanning the sources:
   - Form1's designer parts: resources.GetObject("k") / resources.GetString("k")
-  - the strings: ResourceReader.GetString("k") (and rm.GetString("k") in Form1.30.cs)
+  - the strings: ResourceReader.GetString("k") (and rm.GetString("k") in Form1.WiFiSettingsValidation.cs)
   - the dialogs that create a ResourceManager of their own (file based: the base name from
     the string field in the same file; embedded: new ResourceManager(typeof(X)))
 The type of each value comes from the cast around the call.
@@ -520,8 +520,7 @@ def control_entries(keys, types, children, layout, wizard):
 
 def main():
     all_cs = sorted(glob.glob(os.path.join(SRC, '**', '*.cs'), recursive=True), key=natural)
-    form1 = [f for f in all_cs if re.fullmatch(r'Form1(\.\d+)?(\.Designer)?\.cs',
-                                                os.path.basename(f))]
+    form1 = [f for f in all_cs if re.fullmatch(r'Form1(\.\w+)*\.cs', os.path.basename(f))]
     form1.sort(key=lambda f: (0 if f.endswith('Form1.Designer.cs') else 1, natural(f)))
 
     written = []
