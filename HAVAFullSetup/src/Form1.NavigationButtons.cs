@@ -364,12 +364,12 @@ namespace HAVAFullSetup
                             // connected to that SSID.
                             if (SSID == m_ConfigureHAVADevice.HAVAName)
                             {
-                                bool iConfigured = false;
+                                bool bConfigured = false;
                                 // Configured is reset to false, so a failed query leaves the
                                 // device treated as unconfigured.
                                 m_ConfigureHAVADevice.Configured = false;
-                                if (IsHAVAConfigured(ref iConfigured))
-                                  m_ConfigureHAVADevice.Configured = iConfigured;
+                                if (IsHAVAConfigured(ref bConfigured))
+                                  m_ConfigureHAVADevice.Configured = bConfigured;
                                 CheckLoginInformation();
                             }
                             else

@@ -202,7 +202,7 @@ namespace HAVAFullSetup
 		{
 			try
 			{
-				if (!m_iEthernetOnlyMode)
+				if (!m_bEthernetOnlyMode)
 				{
 					HowHAVAConnected();
 				}

@@ -748,7 +748,7 @@ namespace HAVAFullSetup
 
 				// In Ethernet-only mode labelMessageLast keeps whatever text it already had, but
 				// it is still shown and the retry word is still made bold.
-				if (!m_iEthernetOnlyMode)
+				if (!m_bEthernetOnlyMode)
 				{
 					labelMessageLast.Text = ResourceReader.GetString("str_568");
 				}

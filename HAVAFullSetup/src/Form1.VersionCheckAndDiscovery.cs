@@ -705,7 +705,7 @@ namespace HAVAFullSetup
 
                 // In Ethernet-only mode no Wi-Fi scan is made. m_iScanHAVASSIDs then keeps
                 // whatever value it had before.
-                if (!m_iEthernetOnlyMode)
+                if (!m_bEthernetOnlyMode)
                     ScanHAVASSIDs();
 
                 FindHAVAs();

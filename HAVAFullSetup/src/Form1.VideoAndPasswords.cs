@@ -858,7 +858,7 @@ namespace HAVAFullSetup
                     {
                         // In Ethernet-only mode the device counts as configured only over a wired
                         // link. A wireless link returns false with bConfigured left false.
-                        if (m_iEthernetOnlyMode)
+                        if (m_bEthernetOnlyMode)
                         {
                             if (!Network_IsWirelessConnection())
                             {

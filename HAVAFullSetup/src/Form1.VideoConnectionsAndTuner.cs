@@ -1117,7 +1117,7 @@ namespace HAVAFullSetup
                 else
                 {
                     m_ConfigureHAVADevice.Reconnecting = false; 
-                    if (m_iEthernetOnlyMode == false && m_bHAVAWirelessMode && 
+                    if (m_bEthernetOnlyMode == false && m_bHAVAWirelessMode && 
                         m_arrstrSSIDs.Count > 0)
                     {
                         radioConnectHAVAExistingWirelessNetwork.Checked = true;

@@ -665,7 +665,7 @@ namespace HAVAFullSetup
         /// Default device password. It is tried when no user password has been set.
         /// </summary>
         string m_HAVADefaultPassword;
-        bool m_iEthernetOnlyMode;
+        bool m_bEthernetOnlyMode;
 		
         bool m_bTunnerAvailable;
 
