@@ -404,13 +404,13 @@ namespace HAVAFullSetup
                     // Instead of using fixed length to check "3", format the context string to
                     // get actual letter and device type and cid.
                     string strLetter = textBoxCustomIRCustomCode.Text.Substring(0, 1);
-                    bool bMath = false;
+                    bool bLetterMatch = false;
                     // Let's get the corresponding device id from the device code
                     for (int iLoop = 0; iLoop < this.m_sFullDeviceLTRTypeDetails.Length; iLoop++)
                     {
                         if (m_sFullDeviceLTRTypeDetails[iLoop].ToString() == strLetter)
                         {
-                            bMath = true;
+                            bLetterMatch = true;
                             // found Letters
                             int iCenteroDeviceType = m_sFullDeviceTypeDetails[iLoop];
                             // get the cid
@@ -485,7 +485,7 @@ namespace HAVAFullSetup
                                 {
                                     DisplayErrorMessage(m_strDeviceNotFound);
                                     // A missing .bin file ends the search after the error message;
-                                    // bMath is already true, so the invalid-code message is not
+                                    // bLetterMatch is already true, so the invalid-code message is not
                                     // shown as well.
                                     break;
                                 }
@@ -500,7 +500,7 @@ namespace HAVAFullSetup
                             break;
                         }
                     }
-                    if (bMath == false)
+                    if (bLetterMatch == false)
                         DisplayErrorMessage(m_strInvalideIRCode);
                 }
                 else
