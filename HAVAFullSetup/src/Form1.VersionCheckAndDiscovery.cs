@@ -29,8 +29,9 @@ namespace HAVAFullSetup
             {
                 LogTrace(e.Message);
                 LogError(e);
+                m_bFirmwareUpdateResult = false;
             }
-            return true;
+            return false;
         }
 
 

@@ -255,7 +255,15 @@ namespace HAVAFullSetup.Tests
                 Assert.Equal(255, wizard.Get<ProgressBar>("progressBarAdvancedFirmwareUpdate").Value);
                 Assert.Equal(2001030u, HAVAStubs.SimulatedBox.FirmwareVersion);
                 if (boxComesBack)
+                {
                     Assert.EndsWith("1.030-32", wizard.Get<Label>("labelAdvancedFirmwareCurrentVersion").Text);
+                    // the box stops answering during the next image: the update fails, not the earlier success again
+                    wizard.Get<HAVASrvConfigLib.ConfigHAVASrvClass>("m_HAVASrvConfig").UpdateProgressFirmWare += (x, y) => { if (x == y) throw new System.Runtime.InteropServices.COMException(); };
+                    wizard.Get<Control>("labelFirmwarimage").Text = Image("HAVAFW 3 2 1 40");
+                    wizard.Click("buttonAdvancedFirmwareUpdate");
+                    Assert.True(wizard.WaitFor(() => status.Text == "str_548"), status.Text);
+                    Assert.Equal(2001030u, HAVAStubs.SimulatedBox.FirmwareVersion);
+                }
                 else
                     Assert.True(wizard.WaitFor(() => status.Text == "str_565"), status.Text);
             }
