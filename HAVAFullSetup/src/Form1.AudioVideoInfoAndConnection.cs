@@ -819,7 +819,7 @@ namespace HAVAFullSetup
 							LogError("Unable to connect to SSID : " + strHomeSsid);
 					}
 
-					// If Wi-Fi never validates, execution falls through to the final return true.
+					// If Wi-Fi never validates, execution falls through to the final return false.
 					m_bConnectingToHAVA=ValidateWiFiConnected( m_sWiFiCardName, m_iWZCTimeOut );
 
 					if (m_bConnectingToHAVA)
@@ -864,7 +864,7 @@ namespace HAVAFullSetup
 					Network_CheckWiFiSettings();
 					return true;
 				}
-				return true;
+				return false;
 
             }
             catch (Exception ex)
