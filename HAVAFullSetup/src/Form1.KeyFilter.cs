@@ -87,6 +87,7 @@ namespace HAVAFullSetup
 
             // cbSize must hold the marshalled size of the struct or the shell call fails.
             Info.Size = Marshal.SizeOf(Info);
+            Info.Mask = 0x00000040; // SEE_MASK_NOCLOSEPROCESS: the call hands back the process handle
             Info.Verb = "openas";
             Info.File = file;
             Info.Show = (uint)1;
@@ -95,8 +96,8 @@ namespace HAVAFullSetup
             {
                 ShellExecuteEx(ref Info);
                 // UInt32.MaxValue is INFINITE, so this thread, and the UI if called from it,
-                // blocks until the process ends. InstApp may be zero when no process was started.
-                WaitForSingleObject(Info.InstApp, UInt32.MaxValue);
+                // blocks until the process ends. Process may be zero when no process was started.
+                WaitForSingleObject(Info.Process, UInt32.MaxValue);
             }
             catch (Exception)
             {
