@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -119,7 +120,7 @@ namespace HAVAConfigLib
 		{
 			// Dispose sends the cleanup through Finalize and then suppresses the finalizer, so the
 			// cleanup does not run a second time on the finalizer thread.
-			Finalize( );
+			GetType( ).GetMethod( "Finalize", BindingFlags.Instance | BindingFlags.NonPublic ).Invoke( this, null );
 			GC.SuppressFinalize( this );
 		}
 	}

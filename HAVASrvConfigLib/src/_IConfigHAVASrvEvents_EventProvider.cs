@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Collections;
 using System.Threading;
 using System.Runtime.InteropServices;
@@ -170,7 +171,7 @@ namespace HAVASrvConfigLib
 
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
