@@ -283,6 +283,8 @@ namespace DorviLor
             Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 // The count is taken before RemoveAt, so count <= 1 below means the helper just
                 // removed was the last one.
                 int count = m_aEventSinkHelpers.Count;
@@ -380,6 +382,8 @@ namespace DorviLor
             Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 // The count is taken before RemoveAt; count <= 1 means the last sink is being
                 // detached.
                 int count = m_aEventSinkHelpers.Count;

@@ -69,8 +69,10 @@ namespace HAVAConfigLib
 			System.Threading.Monitor.Enter( this );
 			try
 			{
-				// When no handler was ever added, Init has not run and m_aEventSinkHelpers is
-				// still null, so this line needs at least one earlier add.
+				// When no handler was ever added, or the last one has been removed, there is
+				// no list and nothing to remove.
+				if ( m_aEventSinkHelpers == null )
+					return;
 				int nCount = m_aEventSinkHelpers.Count;
 				for ( int nCur = 0; nCur < nCount; nCur++ )
 				{
